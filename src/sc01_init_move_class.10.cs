@@ -4,11 +4,9 @@ using UnityEngine;
 /// Builds the starting board for level 17 in Pcntr.Buf_Index, then pushes each non-empty cell's
 /// colour sprite onto its tile.
 /// </summary>
-public class sc01_init_move_class : MonoBehaviour {
+public partial class sc01_init_move_class : MonoBehaviour {
 
-	sc01_control_class  Pcntr;
 
-	int i;
 
 	/// <summary>
 	/// The board is one flat array. 0 means empty and 1 to max_color are colours. The downward

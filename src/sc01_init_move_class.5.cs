@@ -5,18 +5,9 @@ using System;
 /// Board cells are a flat array 13 columns wide, index = 13*row + col. Column 0 and column 12 stay
 /// empty in every level here.
 /// </summary>
-public class sc01_init_move_class : MonoBehaviour {
+public partial class sc01_init_move_class : MonoBehaviour {
 	// первоначальные доступы к другим классам
-	private sc01_control_class Pcntr;
 	 
-	private int  i;
-	private int ver_pustoty;
-	private int ver_1;
-	private int ver_2;
-	private int ver_3;
-	private int ver_4;
-	private int ver_kraya;
-	private int rand;
 
 	private void sc01_init_level_08(){		
 		Pcntr.max_color=2;

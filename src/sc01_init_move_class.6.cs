@@ -4,13 +4,7 @@ using UnityEngine;
 /// Builds fixed starting boards for two levels in Pcntr.Buf_Index, where 0 is an empty cell and 1
 /// to 3 are colours, then gives each piece object its sprite.
 /// </summary>
-public class sc01_init_move_class : MonoBehaviour {
-    private sc01_control_class Pcntr;
-       /// <summary>
-       /// A shared loop counter for every method here, so the methods must not call each other in
-       /// the middle of a loop.
-       /// </summary>
-       private int  i;
+public partial class sc01_init_move_class : MonoBehaviour {
 /// <summary>
 /// Sets up level 11. Statements run in order and a later write to the same cell wins, so reordering
 /// the blocks changes the board.

@@ -3,6 +3,10 @@ public partial class sc01_init_move_class : MonoBehaviour {
 	sc01_control_class Pcntr; 
 	public GameObject ObjCtrlMinigame; 
 	
+	/// <summary>
+	/// A shared loop counter for every method here, so the methods must not call each other in
+	/// the middle of a loop.
+	/// </summary>
 	int i;
 	
 	int ver_pustoty;
