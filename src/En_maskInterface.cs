@@ -1,0 +1,7 @@
+/// <summary>
+/// Interfaces that may not be open together (ManagerGlobaLFunc.CanOpenInterface).
+/// </summary>
+public enum En_maskInterface
+{
+	optmenu
+}

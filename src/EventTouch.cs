@@ -1,0 +1,7 @@
+/// <summary>
+/// Events a scene receives through sceneTemplateClass.OnSomeEvents.
+/// </summary>
+public enum EventTouch
+{
+	EndOfMinigame
+}

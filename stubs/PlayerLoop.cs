@@ -1,0 +1,494 @@
+// Stand-in for the Unity player loop (frame order, object registry, lifecycle, Invoke, coroutines, Destroy, mouse events): host-facing, not Unity API.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+    public static class PlayerLoop
+    {
+        internal static readonly List<GameObject> objects = new List<GameObject>();
+        internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+        internal static readonly List<Collider2D> colliders = new List<Collider2D>();
+        internal static readonly List<Rigidbody2D> bodies = new List<Rigidbody2D>();
+        internal static readonly List<Animator> animators = new List<Animator>();
+        internal static readonly List<Camera> cameras = new List<Camera>();
+        static List<MonoBehaviour> unstarted = new List<MonoBehaviour>();
+        static bool startCheck, compact;
+
+        static int deferDepth;
+        static readonly List<Component> deferred = new List<Component>();
+
+        sealed class InvokeEntry { public MonoBehaviour target; public string method; public double time; public float repeat; public long seq; }
+        static readonly List<InvokeEntry> invokes = new List<InvokeEntry>();
+        static long invokeSeq;
+        static readonly List<Coroutine> coroutines = new List<Coroutine>();
+        static readonly List<Object> pendingDestroy = new List<Object>();
+        static readonly List<(double time, Object obj)> delayedDestroy = new List<(double, Object)>();
+
+        static Collider2D lastHit, downHit;
+        internal static int frame;
+        internal static double timeD;
+
+        /// <summary>Exceptions thrown by game code inside engine callbacks (also logged to stderr), in order.</summary>
+        public static readonly List<Exception> Exceptions = new List<Exception>();
+
+        public static IEnumerable<GameObject> AllGameObjects => objects.Where(o => !o.destroyed).ToList();
+
+        static int idCounter = 1 << 30;
+        internal static int NewId() => ++idCounter;
+
+        internal static void Report(Exception e)
+        {
+            Exceptions.Add(e);
+            Debug.LogException(e);
+        }
+
+        // ---------------------------------------------------------------- registry
+        internal static void RegisterObject(GameObject go) => objects.Add(go);
+        internal static void RegisterComponent(Component c)
+        {
+            switch (c)
+            {
+                case MonoBehaviour mb: behaviours.Add(mb); unstarted.Add(mb); break;
+                case Collider2D col: colliders.Add(col); break;
+                case Rigidbody2D rb: bodies.Add(rb); break;
+                case Animator an: animators.Add(an); break;
+                case Camera cam: cameras.Add(cam); break;
+            }
+        }
+
+        // ---------------------------------------------------------------- lifecycle
+        public static IDisposable DeferAwake() { deferDepth++; return new DeferScope(); }
+        sealed class DeferScope : IDisposable
+        {
+            bool done;
+            public void Dispose()
+            {
+                if (done) return;
+                done = true;
+                if (--deferDepth > 0) return;
+                var list = deferred.Distinct().OrderBy(c => c.id).ToList();
+                deferred.Clear();
+                foreach (var c in list)
+                    if (!c.destroyed && c is MonoBehaviour mb && mb.go.activeInHierarchy) AwakeAndEnable(mb);
+            }
+        }
+
+        internal static void ComponentAdded(MonoBehaviour mb)
+        {
+            if (deferDepth > 0) { deferred.Add(mb); return; }
+            if (mb.go.activeInHierarchy) AwakeAndEnable(mb);
+        }
+
+        static void AwakeAndEnable(MonoBehaviour mb)
+        {
+            if (!mb.awoken)
+            {
+                mb.awoken = true;
+                startCheck = true;
+                if (mb.Msgs.Awake != null) Messages.Call0(mb, mb.Msgs.Awake);
+            }
+            if (!mb.destroyed && mb.enabledFlag && !mb.enableCalled && mb.go.activeInHierarchy)
+            {
+                mb.enableCalled = true;
+                if (mb.Msgs.OnEnable != null) Messages.Call0(mb, mb.Msgs.OnEnable);
+            }
+        }
+
+        internal static void Activate(GameObject go)
+        {
+            if (deferDepth > 0)
+            {
+                void Rec(GameObject g) { deferred.AddRange(g.components); foreach (var ch in g.tr.children) if (ch.go.activeSelfFlag) Rec(ch.go); }
+                Rec(go);
+                return;
+            }
+            startCheck = true;
+            foreach (var c in go.components.ToArray())
+            {
+                if (go.destroyed || !go.activeInHierarchy) return;
+                if (c is MonoBehaviour mb && !mb.destroyed) AwakeAndEnable(mb);
+            }
+            foreach (var ch in go.tr.children.ToArray())
+                if (!ch.destroyed && ch.go.activeSelfFlag && go.activeInHierarchy) Activate(ch.go);
+        }
+
+        internal static void Deactivate(GameObject go)
+        {
+            foreach (var c in go.components.ToArray())
+            {
+                if (!(c is MonoBehaviour mb) || mb.destroyed) continue;
+                StopCoroutines(mb, null);
+                if (mb.enableCalled)
+                {
+                    mb.enableCalled = false;
+                    if (mb.Msgs.OnDisable != null) Messages.Call0(mb, mb.Msgs.OnDisable);
+                }
+            }
+            foreach (var ch in go.tr.children.ToArray())
+                if (!ch.destroyed && ch.go.activeSelfFlag) Deactivate(ch.go);
+        }
+
+        internal static void EnabledChanged(MonoBehaviour mb)
+        {
+            if (mb.destroyed || !mb.awoken || !mb.go.activeInHierarchy) return;
+            if (mb.enabledFlag && !mb.enableCalled)
+            {
+                startCheck = true;
+                mb.enableCalled = true;
+                if (mb.Msgs.OnEnable != null) Messages.Call0(mb, mb.Msgs.OnEnable);
+            }
+            else if (!mb.enabledFlag && mb.enableCalled)
+            {
+                mb.enableCalled = false;
+                if (mb.Msgs.OnDisable != null) Messages.Call0(mb, mb.Msgs.OnDisable);
+            }
+        }
+
+        // ---------------------------------------------------------------- destroy
+        internal static void DestroyAtEndOfFrame(Object obj)
+        {
+            if (obj.destroyPending) return;
+            obj.destroyPending = true;
+            pendingDestroy.Add(obj);
+        }
+        internal static void DestroyLater(Object obj, float t) => delayedDestroy.Add((timeD + t, obj));
+
+        internal static void DestroyNow(Object obj)
+        {
+            if (obj.destroyed) return;
+            switch (obj)
+            {
+                case GameObject go:
+                    if (go.activeInHierarchy) Deactivate(go);
+                    DestroyTree(go);
+                    go.tr.parentT?.children.Remove(go.tr);
+                    go.tr.parentT = null;
+                    break;
+                case Transform t:
+                    Debug.LogError("Destroying the transform component is not permitted. Destroy the GameObject instead.");
+                    obj.destroyPending = false;
+                    return;
+                case Component c:
+                    if (c is MonoBehaviour mb)
+                    {
+                        StopCoroutines(mb, null);
+                        if (mb.enableCalled) { mb.enableCalled = false; if (mb.Msgs.OnDisable != null) Messages.Call0(mb, mb.Msgs.OnDisable); }
+                        if (mb.awoken && mb.Msgs.OnDestroy != null) Messages.Call0(mb, mb.Msgs.OnDestroy);
+                        CancelInvokes(mb, null);
+                    }
+                    c.destroyed = true;
+                    c.go.components.Remove(c);
+                    break;
+                default:
+                    obj.destroyed = true;
+                    break;
+            }
+            compact = true;
+        }
+
+        static void DestroyTree(GameObject go)
+        {
+            foreach (var c in go.components.ToArray())
+            {
+                if (c is MonoBehaviour mb && !mb.destroyed)
+                {
+                    StopCoroutines(mb, null);
+                    if (mb.awoken && mb.Msgs.OnDestroy != null) Messages.Call0(mb, mb.Msgs.OnDestroy);
+                    CancelInvokes(mb, null);
+                }
+            }
+            foreach (var ch in go.tr.children.ToArray()) if (!ch.go.destroyed) DestroyTree(ch.go);
+            foreach (var c in go.components) c.destroyed = true;
+            go.destroyed = true;
+        }
+
+        // ---------------------------------------------------------------- invoke
+        internal static void AddInvoke(MonoBehaviour mb, string method, float delay, float repeat)
+        {
+            if (mb.destroyed) return;
+            invokes.Add(new InvokeEntry { target = mb, method = method, time = timeD + Math.Max(0f, delay), repeat = repeat, seq = ++invokeSeq });
+        }
+        internal static void CancelInvokes(MonoBehaviour mb, string method) =>
+            invokes.RemoveAll(e => e.target == (object)mb && (method == null || e.method == method));
+        internal static bool IsInvoking(MonoBehaviour mb, string method) =>
+            invokes.Any(e => e.target == (object)mb && (method == null || e.method == method));
+
+        static void RunInvokes()
+        {
+            var due = invokes.Where(e => e.time <= timeD + 1e-7).OrderBy(e => e.time).ThenBy(e => e.seq).ToList();
+            if (due.Count == 0) return;
+            foreach (var e in due)
+            {
+                if (e.repeat > 0f) e.time += e.repeat; else invokes.Remove(e);
+            }
+            foreach (var e in due)
+            {
+                if (e.target.destroyed) continue;
+                if (e.repeat <= 0f || invokes.Contains(e))
+                {
+                    var m = Messages.Find(e.target.GetType(), e.method, false);
+                    if (m == null || m.GetParameters().Length != 0)
+                        Debug.LogError($"Trying to Invoke method: {e.target.GetType().Name}.{e.method} couldn't be called.");
+                    else Messages.Call0(e.target, m);
+                }
+            }
+        }
+
+        // ---------------------------------------------------------------- coroutines
+        internal static Coroutine StartCoroutine(MonoBehaviour mb, IEnumerator routine)
+        {
+            if (routine == null) throw new NullReferenceException("routine is null");
+            if (mb.destroyed || !mb.go.activeInHierarchy)
+            {
+                Debug.LogError($"Coroutine couldn't be started because the the game object '{mb.go.RawName}' is inactive!");
+                return null;
+            }
+            var co = new Coroutine { owner = mb, routine = routine };
+            coroutines.Add(co);
+            Advance(co);
+            return co;
+        }
+
+        static void Advance(Coroutine co)
+        {
+            try
+            {
+                if (!co.routine.MoveNext()) { co.done = true; return; }
+            }
+            catch (Exception e) { co.done = true; Report(e); return; }
+            co.waitFor = null;
+            co.resumeTime = 0;
+            co.resumeFrame = frame + 1;
+            switch (co.routine.Current)
+            {
+                case WaitForSeconds w: co.resumeTime = timeD + w.seconds; co.resumeFrame = 0; break;
+                case Coroutine c: co.waitFor = c; break;
+                case IEnumerator nested: co.waitFor = StartCoroutine(co.owner, nested); break;
+            }
+        }
+
+        internal static void StopCoroutines(MonoBehaviour mb, IEnumerator routine)
+        {
+            foreach (var co in coroutines)
+                if (co.owner == (object)mb && (routine == null || co.routine == routine)) co.done = true;
+        }
+
+        static void RunCoroutines()
+        {
+            int n = coroutines.Count;
+            for (int i = 0; i < n; i++)
+            {
+                var co = coroutines[i];
+                if (co.done) continue;
+                if (co.owner.destroyed) { co.done = true; continue; }
+                if (co.resumeFrame > frame || timeD + 1e-7 < co.resumeTime || (co.waitFor != null && !co.waitFor.done)) continue;
+                Advance(co);
+            }
+        }
+
+        // ---------------------------------------------------------------- frame
+        static void RunStarts()
+        {
+            for (int pass = 0; startCheck && pass < 100; pass++)
+            {
+                startCheck = false;
+                var pending = unstarted;
+                unstarted = new List<MonoBehaviour>();
+                var keep = new List<MonoBehaviour>();
+                foreach (var mb in pending)
+                {
+                    if (mb.destroyed) continue;
+                    if (mb.awoken && mb.enabledFlag && mb.go.activeInHierarchy)
+                    {
+                        mb.started = true;
+                        if (mb.Msgs.Start != null) Messages.Call0(mb, mb.Msgs.Start);
+                    }
+                    else keep.Add(mb);
+                }
+                keep.AddRange(unstarted);
+                unstarted = keep;
+            }
+        }
+
+        enum Phase { Fixed, Update, Late }
+        static void RunPhase(Phase p)
+        {
+            int n = behaviours.Count;
+            for (int i = 0; i < n; i++)
+            {
+                var mb = behaviours[i];
+                if (mb.destroyed || !mb.started || !mb.enabledFlag) continue;
+                var info = mb.Msgs;
+                var m = p == Phase.Update ? info.Update : p == Phase.Fixed ? info.FixedUpdate : info.LateUpdate;
+                if (m == null || !mb.go.activeInHierarchy) continue;
+                Messages.Call0(mb, m);
+            }
+        }
+
+        public static void Step(float dt = 0.02f)
+        {
+            frame++;
+            Time.frameCount = frame;
+            float scaled = dt * Time.timeScale;
+            timeD += scaled;
+            Time.time = (float)timeD;
+            Time.deltaTime = scaled;
+            Time.fixedDeltaTime = scaled;
+            Time.unscaledDeltaTime = dt;
+            Time.unscaledTime += dt;
+            Input.BeginFrame();
+
+            SendMouseEvents();
+            RunStarts();
+            RunPhase(Phase.Fixed);
+            Physics2D.Simulate(scaled);
+            RunPhase(Phase.Update);
+            RunInvokes();
+            RunCoroutines();
+            Animator.TickAll(scaled);
+            RunPhase(Phase.Late);
+            EndOfFrame();
+        }
+
+        public static void Run(float seconds, float dt = 0.02f)
+        {
+            int steps = (int)Math.Ceiling(seconds / dt - 1e-6);
+            for (int i = 0; i < steps && !Application.quitRequested; i++) Step(dt);
+        }
+
+        static void EndOfFrame()
+        {
+            if (delayedDestroy.Count > 0)
+            {
+                var due = delayedDestroy.Where(d => d.time <= timeD + 1e-7).ToList();
+                delayedDestroy.RemoveAll(d => d.time <= timeD + 1e-7);
+                foreach (var d in due) if (!Object.IsNull(d.obj)) DestroyAtEndOfFrame(d.obj);
+            }
+            for (int guard = 0; pendingDestroy.Count > 0 && guard < 100; guard++)
+            {
+                var list = pendingDestroy.ToList();
+                pendingDestroy.Clear();
+                foreach (var o in list) DestroyNow(o);
+            }
+            if (compact) Compact();
+            if (coroutines.Count > 0) coroutines.RemoveAll(c => c.done);
+            var load = SceneManager.pendingLoad;
+            if (load != null) { SceneManager.pendingLoad = null; LoadSceneNow(load); }
+        }
+
+        static void Compact()
+        {
+            compact = false;
+            objects.RemoveAll(o => o.destroyed);
+            behaviours.RemoveAll(o => o.destroyed);
+            unstarted.RemoveAll(o => o.destroyed);
+            colliders.RemoveAll(o => o.destroyed);
+            bodies.RemoveAll(o => o.destroyed);
+            animators.RemoveAll(o => o.destroyed);
+            cameras.RemoveAll(o => o.destroyed);
+            invokes.RemoveAll(e => e.target.destroyed);
+        }
+
+        // ---------------------------------------------------------------- scenes
+        public static void LoadSceneNow(string name)
+        {
+            if (!SceneManager.builders.TryGetValue(name ?? "", out var build))
+            {
+                var e = new InvalidOperationException($"Scene '{name}' couldn't be loaded because it has not been registered.");
+                Report(e);
+                return;
+            }
+            foreach (var root in objects.Where(o => !o.destroyed && o.tr.parentT == null && !o.persistent).ToList())
+                if (!root.destroyed) DestroyNow(root);
+            Compact();
+            SceneManager.activeName = name;
+            using (DeferAwake()) build();
+        }
+
+        public static void Reset()
+        {
+            foreach (var o in objects)
+            {
+                foreach (var c in o.components) c.destroyed = true;
+                o.destroyed = true;
+            }
+            objects.Clear(); behaviours.Clear(); unstarted.Clear(); colliders.Clear(); bodies.Clear(); animators.Clear(); cameras.Clear();
+            invokes.Clear(); coroutines.Clear(); pendingDestroy.Clear(); delayedDestroy.Clear(); deferred.Clear();
+            deferDepth = 0; startCheck = false; compact = false;
+            lastHit = downHit = null;
+            frame = 0; timeD = 0;
+            Time.Reset();
+            Input.Reset();
+            Physics2D.Reset();
+            SceneManager.activeName = "";
+            SceneManager.pendingLoad = null;
+            Application.quitRequested = false;
+            GUIUtility.hotControl = 0;
+            AudioSource.PlayedClips.Clear();
+            Exceptions.Clear();
+        }
+
+        // ---------------------------------------------------------------- mouse
+        // Front-most Collider2D under the screen point: cameras by depth (highest first); the first camera with a hit wins.
+        public static Collider2D HitTest(Vector3 screenPos)
+        {
+            if (screenPos.x < 0f || screenPos.y < 0f || screenPos.x >= Screen.width || screenPos.y >= Screen.height) return null;
+            foreach (var cam in Camera.allCameras.OrderByDescending(c => c.depth))
+            {
+                int mask = cam.cullingMask & cam.eventMask;
+                Vector2 p = cam.ScreenToWorldPoint(new Vector3(screenPos.x, screenPos.y, 0f));
+                Collider2D best = null;
+                float bestZ = float.PositiveInfinity;
+                foreach (var col in colliders)
+                {
+                    if (col.destroyed || !col.enabledFlag) continue;
+                    int layer = col.go.layer;
+                    if (layer == 2 || ((mask >> layer) & 1) == 0 || !col.go.activeInHierarchy) continue;
+                    if (!col.OverlapPoint(p)) continue;
+                    float z = col.transform.position.z;
+                    if (z < bestZ) { bestZ = z; best = col; }
+                }
+                if (best != null) return best;
+            }
+            return null;
+        }
+
+        static void Send(Collider2D c, string msg)
+        {
+            if (!Object.IsNull(c)) Messages.Send(c.go, msg, null);
+        }
+
+        static void SendMouseEvents()
+        {
+            var hit = HitTest(Input.mousePosition);
+            if (Input.GetMouseButtonDown(0))
+            {
+                downHit = hit;
+                Send(hit, "OnMouseDown");
+            }
+            if (Input.GetMouseButtonUp(0))
+            {
+                if (downHit != null)
+                {
+                    if (hit == downHit) Send(downHit, "OnMouseUpAsButton");
+                    Send(downHit, "OnMouseUp");
+                }
+                downHit = null;
+            }
+            else if (Input.GetMouseButton(0) && downHit != null) Send(downHit, "OnMouseDrag");
+
+            if (hit == lastHit && hit != null) Send(hit, "OnMouseOver");
+            else if (hit != lastHit)
+            {
+                Send(lastHit, "OnMouseExit");
+                Send(hit, "OnMouseEnter");
+                Send(hit, "OnMouseOver");
+            }
+            lastHit = hit;
+        }
+    }
+}
