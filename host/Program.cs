@@ -1,0 +1,64 @@
+using System;
+using System.Globalization;
+using System.Linq;
+
+/// <summary>
+/// The start: `dotnet run --project host -- [--scene NAME] [--seed N] [--data DIR]`, then one command
+/// a line on standard input (see README.md). Debug.Log goes to standard error.
+/// </summary>
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        string scene = "main_menu";
+        string data = null;
+        int? seed = null;
+        for (int i = 0; i < args.Length; i++)
+        {
+            string value = i + 1 < args.Length ? args[i + 1] : null;
+            switch (args[i])
+            {
+                case "--scene": scene = value; i++; break;
+                case "--data": data = value; i++; break;
+                case "--seed":
+                    int n;
+                    if (value == null || !int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out n))
+                        return Usage("--seed needs a number");
+                    seed = n; i++;
+                    break;
+                default: return Usage("unknown option '" + args[i] + "'");
+            }
+            if (value == null) return Usage(args[i] + " needs a value");
+        }
+        if (!GameSession.SceneNames.Contains(scene))
+            return Usage("unknown scene '" + scene + "' (scenes: " + string.Join(", ", GameSession.SceneNames) + ")");
+
+        GameSession session = GameSession.Start(data, seed, scene);
+        string line;
+        while (!session.Ended && (line = Console.ReadLine()) != null)
+        {
+            string output;
+            try
+            {
+                output = session.Execute(line);
+            }
+            catch (Exception e)
+            {
+                // A fault in the game's code on this command: report it and keep reading, as the
+                // player keeps running after an exception in a script.
+                output = "error: " + e.GetType().Name + ": " + e.Message;
+                Console.Error.WriteLine(e);
+            }
+            if (output.Length > 0) Console.WriteLine(output);
+        }
+        session.End();
+        return 0;
+    }
+
+    static int Usage(string problem)
+    {
+        Console.Error.WriteLine("host: " + problem);
+        Console.Error.WriteLine("usage: dotnet run --project host -- [--scene NAME] [--seed N] [--data DIR]");
+        return 2;
+    }
+}
