@@ -4,7 +4,7 @@ using System.Linq;
 
 /// <summary>
 /// The start: `dotnet run --project host -- [--scene NAME] [--seed N] [--data DIR]`, then one command
-/// a line on standard input (see README.md). Debug.Log goes to standard error.
+/// a line on standard input (see the README). Debug.Log goes to standard error.
 /// </summary>
 public static class Program
 {
