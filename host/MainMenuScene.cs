@@ -3,20 +3,20 @@ using UnityEngine;
 /// <summary>
 /// main_menu (GAPS §5.2): the six buttons of the first commit, each with its control class,
 /// buttonfont_chang_img_behav (caption, looks, forwards the mouse to mOnMouse*), button_scale_behav,
-/// a SpriteRenderer and a BoxCollider2D; the Profile, Credits and Achievement buttons (no class in
-/// the game) with their Animators; the difficulty sub-menu, whose choices must be active when the
-/// buttons' Awakes run (their Start hides them); the registrations in MainMenuGlobClass.
-/// Left column: Normal (a later job's button, btn_normal_mm), Hard, Move, More/Less; right column:
-/// the buttons More reveals: Profile, Options, Credits, Achievement, Difficulty, Exit. Those are
-/// active at load so their Start builds the caption, and hidden after it (HiddenAfterStart).
+/// a SpriteRenderer and a BoxCollider2D; the Profile, Credits and Achievement buttons (no class of
+/// their own; btn_extra_mm_control holds their links of the show/hide chain) with their Animators;
+/// the difficulty sub-menu, whose choices must be active when the buttons' Awakes run (their Start
+/// hides them); the registrations in MainMenuGlobClass. Left column: Normal (btn_normal_control,
+/// the entry the first commit lacks), Hard, Move, More/Less; right column: the buttons More reveals:
+/// Profile, Options, Credits, Achievement, Difficulty, Exit. Those are active at load so their Start
+/// builds the caption, and hidden after it (HiddenAfterStart).
 /// </summary>
 static class MainMenuScene
 {
     const float W = 2.2f, H = 0.55f;
     public const float LeftX = -2.6f, RightX = 2.6f;
 
-    /// <summary>Y of each left button slot; the first is kept for btn_normal_mm (a later job's
-    /// button: Button&lt;its control&gt;("btn_normal_mm", LeftX, LeftY[0])).</summary>
+    /// <summary>Y of each left button slot: Normal, Hard, Move, More/Less.</summary>
     public static readonly float[] LeftY = { 1.8f, 1.1f, 0.4f, -0.3f };
     static readonly float[] RightY = { 1.8f, 1.1f, 0.4f, -0.3f, -1.0f, -1.7f };
 
@@ -30,6 +30,7 @@ static class MainMenuScene
 
         BuildDifficultSubMenu();
 
+        Button<btn_normal_control>("btn_normal_mm", LeftX, LeftY[0]);
         Button<btn_hard_control>("btn_hard_mm", LeftX, LeftY[1]);
         Button<btn_move_control>("btn_move_mm", LeftX, LeftY[2]);
         GameObject moreLess = Button<btn_moreless_control>("btn_moreless_mm", LeftX, LeftY[3]);
@@ -58,6 +59,12 @@ static class MainMenuScene
         MainMenuGlobClass.PAnimatorBtnDifficultObj = AppearDisappear(difficult, true);
         MainMenuGlobClass.PAnimatorBtnExitObj = AppearDisappear(exit, true);
 
+        // The chain's links of the three class-less buttons (btn_extra_mm_control).
+        Make.Set(profile.GetComponent<btn_extra_mm_control>(), "NextAppearObj", difficult);
+        Make.Set(credits.GetComponent<btn_extra_mm_control>(), "NextAppearObj", achievement);
+        Make.Set(credits.GetComponent<btn_extra_mm_control>(), "NextDisappearAnimator", MainMenuGlobClass.PAnimatorBtnOptionsObj);
+        Make.Set(achievement.GetComponent<btn_extra_mm_control>(), "NextDisappearAnimator", MainMenuGlobClass.PAnimatorBtnCreditsObj);
+
         foreach (GameObject hidden in new[] { profile, options, credits, achievement, difficult, exit })
             hidden.AddComponent<HiddenAfterStart>();
     }
@@ -81,7 +88,8 @@ static class MainMenuScene
         return go;
     }
 
-    /// <summary>Profile, Credits, Achievement: a sprite, a collider and a caption object; no class.</summary>
+    /// <summary>Profile, Credits, Achievement: a sprite, a collider, a caption object and the chain's
+    /// links (btn_extra_mm_control); no class of their own.</summary>
     static GameObject PlainButton(string name, float y, string caption)
     {
         GameObject go = Make.Go(name, RightX, y, 90f);
@@ -89,28 +97,23 @@ static class MainMenuScene
         Make.Box(go, W, H);
         GameObject title = Make.Go(name + "_title", RightX, y, 89.9f, go);
         Make.Text(title, caption);
+        go.AddComponent<btn_extra_mm_control>();
         return go;
     }
 
     /// <summary>
     /// The appear / disappear clips of the revealed buttons (Animators disabled until the code
-    /// enables them). Options, Difficulty and Exit get the half-way and end events their classes
-    /// receive; Profile, Credits and Achievement have no class in the game, so their clips send
-    /// nothing (the continuation of the chain after them is not in the first commit).
+    /// enables them), with the half-way and end events their classes receive; the class-less
+    /// buttons' btn_extra_mm_control has no OnEndAppear, so their appear clip does not send it.
     /// </summary>
-    static Animator AppearDisappear(GameObject go, bool withEvents)
+    static Animator AppearDisappear(GameObject go, bool endAppearEvent)
     {
         Animator a = Make.Animator(go, false);
-        if (withEvents)
-        {
+        if (endAppearEvent)
             Make.Clip(a, "F_start_appear", 0.25f, "OnHalfEndAppear", 0.5f, "OnEndAppear");
-            Make.Clip(a, "F_start_disappear", 0.25f, "OnHalfEndDisappear", 0.5f, "OnEndDisappear");
-        }
         else
-        {
-            Make.Clip(a, "F_start_appear");
-            Make.Clip(a, "F_start_disappear");
-        }
+            Make.Clip(a, "F_start_appear", 0.25f, "OnHalfEndAppear");
+        Make.Clip(a, "F_start_disappear", 0.25f, "OnHalfEndDisappear", 0.5f, "OnEndDisappear");
         return a;
     }
 

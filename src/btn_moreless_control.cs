@@ -63,6 +63,7 @@ public class btn_moreless_control : MonoBehaviour
 			    GameObject tmpTextObj = my_btn_img.GetTitleTextObj();
 			    tmpTextObj.SetActive(true);
 		    }
+		    MainMenuGlobClass.PAnimatorBtnProfileObj.enabled = true;
 		    MainMenuGlobClass.PAnimatorBtnProfileObj.SetTrigger("F_start_appear");
 
 		    MainMenuGlobClass.PBtnOptionsObj.SetActive(true);
