@@ -63,10 +63,10 @@ public class lvmenu_btn_no_class : MonoBehaviour {
 		GetComponent<SpriteRenderer>().sprite = button_normal;
 		
 		trigger_lock.SetActive(false);
-		// Every dialog piece fades over 0.2 s; only bg_continue gets a different fifth flag.
+		// Every dialog piece fades over 0.2 s; bg_continue and the two buttons are also switched off at the end.
 		ManagerPackOperation.QueueAppearDisappearSprite(bg_continue,	0.2f, 0.0f, false, false, true, false);
-		ManagerPackOperation.QueueAppearDisappearSprite(btn_ok,			0.2f, 0.0f, false, false, false, false);
-		ManagerPackOperation.QueueAppearDisappearSprite(btn_no,			0.2f, 0.0f, false, false, false, false);
+		ManagerPackOperation.QueueAppearDisappearSprite(btn_ok,			0.2f, 0.0f, false, false, true, false);
+		ManagerPackOperation.QueueAppearDisappearSprite(btn_no,			0.2f, 0.0f, false, false, true, false);
 		ManagerPackOperation.QueueAppearDisappearSprite(text_btn_ok,	0.2f, 0.0f, false, false, false, false);
 		ManagerPackOperation.QueueAppearDisappearSprite(text_btn_no,	0.2f, 0.0f, false, false, false, false);
 		ManagerPackOperation.QueueAppearDisappearSprite(text_continue_1,0.2f, 0.0f, false, false, false, false);

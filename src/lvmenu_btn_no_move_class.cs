@@ -79,8 +79,8 @@ public class lvmenu_btn_no_move_class : MonoBehaviour
         // Every popup element is queued with the same 0.2 s duration so they fade together; unlock
         // is timed to match it.
         ManagerPackOperation.QueueAppearDisappearSprite(bg_continue, 0.2f, 0f, false, false, true);
-        ManagerPackOperation.QueueAppearDisappearSprite(btn_ok, 0.2f);
-        ManagerPackOperation.QueueAppearDisappearSprite(btn_no, 0.2f);
+        ManagerPackOperation.QueueAppearDisappearSprite(btn_ok, 0.2f, 0f, false, false, true);
+        ManagerPackOperation.QueueAppearDisappearSprite(btn_no, 0.2f, 0f, false, false, true);
         ManagerPackOperation.QueueAppearDisappearSprite(text_btn_ok, 0.2f);
         ManagerPackOperation.QueueAppearDisappearSprite(text_btn_no, 0.2f);
         ManagerPackOperation.QueueAppearDisappearSprite(text_continue_1, 0.2f);
