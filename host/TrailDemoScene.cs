@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// trail_demo (GAPS §5.6): a ball rolled and bounced with the arrow keys (Player), stamping
 /// afterimages on hard hits (StampOnCollision), a floor and walls it hits, and a moon that
-/// revolves around it (RevolveAround).
+/// revolves around a planet (RevolveAround).
 /// </summary>
 static class TrailDemoScene
 {
@@ -31,10 +31,14 @@ static class TrailDemoScene
         Make.Set(stamp, "m_PropertyAsset", ScriptableObject.CreateInstance<Trail2D.TrailPropertyAsset>());
         Make.Set(stamp, "m_CollisionClip", Resources.Load<AudioClip>("stamp"));
 
-        GameObject moon = Make.Go("moon", 0.6f, -3.1f, 0f);
+        // RotateAround turns about the target's current position and does not follow it, so the
+        // moon circles a fixed planet (round the jumping ball its circle would drift away).
+        GameObject planet = Make.Go("planet", -3f, 1.5f, 0f);
+        Make.Sprite(planet, "planet", 0.5f, 0.5f);
+        GameObject moon = Make.Go("moon", -2f, 1.5f, 0f);
         Make.Sprite(moon, "moon", 0.25f, 0.25f);
         RevolveAround revolve = moon.AddComponent<RevolveAround>();
-        revolve.targetTrans = ball.transform;
+        revolve.targetTrans = planet.transform;
         revolve.speed = 90f;
         revolve.axis = Vector3.forward;
     }

@@ -660,10 +660,9 @@ public class fishka_trail_control_class: MonoBehaviour
 	// Only then does it switch to the Trail layer, so a sprite that has not moved stays on the
 	// Default layer.
 	yield return null; yield return null; yield return null;
+	transform.hasChanged=false;
 	while(true)
 	{
-	// hasChanged is not cleared here. If it is already true, the layer switch happens on the first
-	// check after the three-frame wait.
 	if((transform.hasChanged)&&(spRend!=null))
 	{
 	spRend.sortingLayerName="Trail";
