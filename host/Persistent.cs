@@ -3,8 +3,9 @@ using UnityEngine;
 /// <summary>
 /// What the game keeps across scenes (GAPS §5.1), built once before the first scene and kept with
 /// DontDestroyOnLoad: the manager, the menu camera and the options sub-menu with its four controls
-/// (in MainMenuGlobClass.ListOptions), the interface camera, the title-effect objects (sweep and
-/// frame), the dialog text object, and the end_of_minigame prefab (registered with Resources).
+/// (in MainMenuGlobClass.ListOptions) and its close control, the interface camera, the
+/// title-effect objects (sweep and frame), the dialog text object, and the end_of_minigame prefab
+/// (registered with Resources).
 /// Cameras by depth: scene camera 0 (all layers but Interface), interface camera 1, menu camera 2
 /// (both Interface only), so the menus draw over a scene and the menu camera hit-tests first.
 /// </summary>
@@ -52,6 +53,12 @@ static class Persistent
         MainMenuGlobClass.ListOptions.Add(Control<btn_music_mute>("music_mute_mm_opt", root, 0.15f, "opt_music_on"));
         MainMenuGlobClass.ListOptions.Add(Control<btn_ambient_mute>("ambient_mute_mm_opt", root, -0.45f, "opt_ambient_on"));
         MainMenuGlobClass.ListOptions.Add(Control<btn_fullscreen_contol>("fullscreen_control_mm_opt", root, -1.05f, "opt_fullscreen_off"));
+
+        // Close control, top right of the panel (not an option: not in ListOptions).
+        GameObject close = Make.Go("close_mm_opt", 1.15f, 1.05f, 55f, root);
+        Make.Sprite(close, "opt_close", 0.4f, 0.4f);
+        Make.Box(close, 0.4f, 0.4f);
+        close.AddComponent<btn_close_opt_menu>();
     }
 
     static GameObject Control<T>(string name, GameObject root, float y, string sprite) where T : Component

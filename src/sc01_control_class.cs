@@ -644,6 +644,7 @@ public class sc01_control_class : sceneTemplateClass
 		//time/first	
 		Invoke ("sc01_generate_kill_or_bomba", 21f);
 		rassada_est = 0;
+		Invoke ("sc01_generate_rassada", UnityEngine.Random.Range(time_rassada_min, time_rassada_max));
 		}
 		}
 	//time/first change
@@ -692,7 +693,7 @@ public class sc01_control_class : sceneTemplateClass
 	
 	/// <summary>
 	/// Every time_color_kill seconds, places a bomb, lightning or colour-clear marker on a settled
-	/// colour 1..5 cell. It stops rescheduling once fewer than 3 settled coloured cells remain.
+	/// colour 1..5 cell. While fewer than 3 settled coloured cells remain it only tries again later.
 	/// </summary>
 	void sc01_generate_kill_or_bomba()
 	{
@@ -705,9 +706,9 @@ public class sc01_control_class : sceneTemplateClass
 				num++;
 			}
 		}
-		// Returns without rescheduling, so this timer chain ends for the rest of the scene.
 		if(num < 3)
 		{
+			Invoke ("sc01_generate_kill_or_bomba", time_color_kill);
 			return;
 		}
 		// While shooting is active, nothing is placed; it just retries later.
@@ -1037,7 +1038,7 @@ public class sc01_control_class : sceneTemplateClass
 	
 
 	/// <summary>
-	/// Sprout spawner. Nothing in this class schedules the first call. It places a sprout on an
+	/// Sprout spawner. Start schedules the first call in mode 0. It places a sprout on an
 	/// empty cell that is not in column 0 or 15, while free space stays above 21 after reserving 10
 	/// cells per existing sprout and fewer than 60 colour pieces are on the board.
 	/// </summary>
@@ -1298,7 +1299,7 @@ public class sc01_control_class : sceneTemplateClass
 		{
 			mas_color[i] = mas_fishka_up[i-78].GetComponent<sc01_fishka_side_class>().color_index;
 		}
-		for(i=39+38+48;i<=39+38+48+47;i++)
+		for(i=39+39+48;i<=39+39+48+47;i++)
 		{
 			mas_color[i] = mas_fishka_down[i-126].GetComponent<sc01_fishka_side_class>().color_index;
 		}
@@ -1312,11 +1313,11 @@ public class sc01_control_class : sceneTemplateClass
 			mas_fishka_right[i].GetComponent<sc01_fishka_side_class>().color_index = mas_color[mas_index_rnd[i]];
 			mas_fishka_right[i].GetComponent<SpriteRenderer>().sprite = mas_sprite[mas_color[mas_index_rnd[i]]];
 			//position				
-			if(mas_index_rnd[i]>=39+38+48)
+			if(mas_index_rnd[i]>=39+39+48)
 			{
 				mas_fishka_right[i].transform.position = new Vector3(X_down[mas_index_rnd[i]-126],Y_down[mas_index_rnd[i]-126],mas_fishka_right[i].transform.position.z);
 			}
-			else if(mas_index_rnd[i]>=39+38)
+			else if(mas_index_rnd[i]>=39+39)
 			{
 				mas_fishka_right[i].transform.position = new Vector3(X_up[mas_index_rnd[i]-78],Y_up[mas_index_rnd[i]-78],mas_fishka_right[i].transform.position.z);
 			}
@@ -1346,11 +1347,11 @@ public class sc01_control_class : sceneTemplateClass
 			mas_fishka_left[i-39].GetComponent<sc01_fishka_side_class>().color_index = mas_color[mas_index_rnd[i]];
 			mas_fishka_left[i-39].GetComponent<SpriteRenderer>().sprite = mas_sprite[mas_color[mas_index_rnd[i]]];
 			//position
-			if(mas_index_rnd[i]>=39+38+48)
+			if(mas_index_rnd[i]>=39+39+48)
 			{
 				mas_fishka_left[i-39].transform.position = new Vector3(X_down[mas_index_rnd[i]-126],Y_down[mas_index_rnd[i]-126],mas_fishka_left[i-39].transform.position.z);
 			}
-			else if(mas_index_rnd[i]>=39+38)
+			else if(mas_index_rnd[i]>=39+39)
 			{
 				mas_fishka_left[i-39].transform.position = new Vector3(X_up[mas_index_rnd[i]-78],Y_up[mas_index_rnd[i]-78],mas_fishka_left[i-39].transform.position.z);
 			}
@@ -1378,11 +1379,11 @@ public class sc01_control_class : sceneTemplateClass
 			mas_fishka_up[i-78].GetComponent<sc01_fishka_side_class>().color_index = mas_color[mas_index_rnd[i]];
 			mas_fishka_up[i-78].GetComponent<SpriteRenderer>().sprite = mas_sprite[mas_color[mas_index_rnd[i]]];
 			//position
-			if(mas_index_rnd[i]>=39+38+48)
+			if(mas_index_rnd[i]>=39+39+48)
 			{
 				mas_fishka_up[i-78].transform.position = new Vector3(X_down[mas_index_rnd[i]-126],Y_down[mas_index_rnd[i]-126],mas_fishka_up[i-78].transform.position.z);
 			}
-			else if(mas_index_rnd[i]>=39+38)
+			else if(mas_index_rnd[i]>=39+39)
 			{
 				mas_fishka_up[i-78].transform.position = new Vector3(X_up[mas_index_rnd[i]-78],Y_up[mas_index_rnd[i]-78],mas_fishka_up[i-78].transform.position.z);
 			}
@@ -1405,16 +1406,16 @@ public class sc01_control_class : sceneTemplateClass
 			}
 		}
 		
-		for(i=39+38+48;i<=39+38+48+47;i++)
+		for(i=39+39+48;i<=39+39+48+47;i++)
 		{
 			mas_fishka_down[i-126].GetComponent<sc01_fishka_side_class>().color_index = mas_color[mas_index_rnd[i]];
 			mas_fishka_down[i-126].GetComponent<SpriteRenderer>().sprite = mas_sprite[mas_color[mas_index_rnd[i]]];
 			//position
-			if(mas_index_rnd[i]>=39+38+48)
+			if(mas_index_rnd[i]>=39+39+48)
 			{
 				mas_fishka_down[i-126].transform.position = new Vector3(X_down[mas_index_rnd[i]-126],Y_down[mas_index_rnd[i]-126],mas_fishka_down[i-126].transform.position.z);
 			}
-			else if(mas_index_rnd[i]>=39+38)
+			else if(mas_index_rnd[i]>=39+39)
 			{
 				mas_fishka_down[i-126].transform.position = new Vector3(X_up[mas_index_rnd[i]-78],Y_up[mas_index_rnd[i]-78],mas_fishka_down[i-126].transform.position.z);
 			}
@@ -1594,6 +1595,7 @@ public class sc01_control_class : sceneTemplateClass
 	{
 		f_first_change_level = 0;
 
+		trigger_next.SetActive(false);
 		digit_to_next.SetActive(false);
 		strelka_next.GetComponent<SpriteRenderer>().sprite = next_gray;
 		
@@ -1629,6 +1631,20 @@ public class sc01_control_class : sceneTemplateClass
 			
 			case 2:
 				Pinit_move.sc01_new_level();
+				// The move levels are drawn 13 cells wide (13*row+col, up to max_index); the board
+				// is 16 wide, so each cell moves to 16*row+col+1 (from the end, as targets lie
+				// higher) and takes its sprite there. All but level 15 (random, up to 1788) stay
+				// within 0..1600, the board part of the move save.
+				for(int m=max_index;m>=0;m--)
+				{
+					int t = m/13*16 + m%13 + 1;
+					Buf_Index[t] = Buf_Index[m];
+					Buf_Index[m] = 0;
+					if(Buf_Index[t] != 0)
+					{
+						mas_fishka[t].GetComponent<SpriteRenderer>().sprite = mas_sprite[Buf_Index[t]];
+					}
+				}
 				
 				if(ManagerGlobaLFunc.PStrCurThrowScenes.sub_level_move == 1)
 				{
@@ -1645,6 +1661,7 @@ public class sc01_control_class : sceneTemplateClass
 		if(game_mode == 2)
 		{
 			int i;
+			count_ostalos = 0;
 			for(i=0;i<=max_size;i++)
 			{
 				if(Buf_Index[i] != 0)
@@ -2184,8 +2201,7 @@ public class sc01_control_class : sceneTemplateClass
 				}
 				else
 				{
-					// Lightning visuals are removed and input unlocked after 1.5 s.
-					Invoke("unlock", 1.5f);
+					// Lightning visuals are removed after 1.5 s.
 					Invoke("kill_molnii", 1.5f);
 					
 					Peffect.ActivateLightingExplosion(new Vector3(0f,0f,0f));
@@ -2646,6 +2662,7 @@ public class sc01_control_class : sceneTemplateClass
 					//move object
 					fishka_prev.SetActive(false);
 					fishka_prev.GetComponent<sc01_fishka_main_class>().f_move=0;
+					fishka_prev.GetComponent<sc01_fishka_main_class>().f_to_center=0;
 					
 					// The piece's data moves to the target cell's object, which is first placed at
 					// the old position and then animated to the target. The old cell is cleared.
@@ -2678,6 +2695,7 @@ public class sc01_control_class : sceneTemplateClass
 					
 					// Set after the slide; this flag is read outside this class.
 					fishka_move.GetComponent<sc01_fishka_main_class>().f_to_center = 1;
+					fishka_move.GetComponent<sc01_fishka_main_class>().direction = fishka_prev.GetComponent<sc01_fishka_main_class>().direction;
 				}
 			}
 		}
@@ -2713,6 +2731,7 @@ public class sc01_control_class : sceneTemplateClass
 					//move object
 					fishka_prev.SetActive(false);
 					fishka_prev.GetComponent<sc01_fishka_main_class>().f_move=0;
+					fishka_prev.GetComponent<sc01_fishka_main_class>().f_to_center=0;
 					
 					fishka_move = mas_fishka[index_next];
 					
@@ -2741,6 +2760,7 @@ public class sc01_control_class : sceneTemplateClass
 					fishka_move.GetComponent<sc01_fishka_main_class>().stop_index = index_next; //convert index
 					
 					fishka_move.GetComponent<sc01_fishka_main_class>().f_to_center = 1;
+					fishka_move.GetComponent<sc01_fishka_main_class>().direction = fishka_prev.GetComponent<sc01_fishka_main_class>().direction;
 				}
 			}
 		}
@@ -2777,6 +2797,7 @@ public class sc01_control_class : sceneTemplateClass
 					//move object
 					fishka_prev.SetActive(false);
 					fishka_prev.GetComponent<sc01_fishka_main_class>().f_move=0;
+					fishka_prev.GetComponent<sc01_fishka_main_class>().f_to_center=0;
 					
 					fishka_move = mas_fishka[index_next];
 					
@@ -2805,6 +2826,7 @@ public class sc01_control_class : sceneTemplateClass
 					fishka_move.GetComponent<sc01_fishka_main_class>().stop_index = index_next; //convert index
 					
 					fishka_move.GetComponent<sc01_fishka_main_class>().f_to_center = 1;
+					fishka_move.GetComponent<sc01_fishka_main_class>().direction = fishka_prev.GetComponent<sc01_fishka_main_class>().direction;
 				}
 			}
 		}
@@ -2841,6 +2863,7 @@ public class sc01_control_class : sceneTemplateClass
 					//move object
 					fishka_prev.SetActive(false);
 					fishka_prev.GetComponent<sc01_fishka_main_class>().f_move=0;
+					fishka_prev.GetComponent<sc01_fishka_main_class>().f_to_center=0;
 					
 					fishka_move = mas_fishka[index_next];
 					
@@ -2869,6 +2892,7 @@ public class sc01_control_class : sceneTemplateClass
 					fishka_move.GetComponent<sc01_fishka_main_class>().stop_index = index_next; //convert index
 					
 					fishka_move.GetComponent<sc01_fishka_main_class>().f_to_center = 1;
+					fishka_move.GetComponent<sc01_fishka_main_class>().direction = fishka_prev.GetComponent<sc01_fishka_main_class>().direction;
 				}
 			}
 		}
@@ -2997,6 +3021,8 @@ public class sc01_control_class : sceneTemplateClass
 			grib_est = 1;
 			//place
 			grib_place = 300;
+			bomba_place = 300;
+			kill_place = 300;
 			
 			//del
 			
@@ -3141,7 +3167,8 @@ public class sc01_control_class : sceneTemplateClass
 	/// </summary>
 	public void next_processing()
 	{
-		for(int i=0;i<=207;i++)
+		// Mode 2 clears the whole buffer, as its finish check sums all of it.
+		for(int i=0;i<=(game_mode == 2 ? max_size : 207);i++)
 		{
 			mas_fishka[i].SetActive(false);
 			Buf_Index[i] = 0;
@@ -3151,14 +3178,27 @@ public class sc01_control_class : sceneTemplateClass
 	}
 	
 	/// <summary>
-	/// Resets the stored normal level to 1 before leaving for the main menu.
+	/// Resets the stored level of the finished mode to 1 before leaving for the main menu.
 	/// </summary>
 	void after_excellent()
 	{
 		ControlMouseEvents.UnLockMouseEvent(ControlMouseEvents.En_typeLockMouse.full);
 		
+		if(game_mode == 0)
+		{
 		ManagerGlobaLFunc.PStrCurThrowScenes.level = 1;
 		level = 1;
+		}
+		if(game_mode == 1)
+		{
+		ManagerGlobaLFunc.PStrCurThrowScenes.level_hard = 1;
+		level_hard = 1;
+		}
+		if(game_mode == 2)
+		{
+		ManagerGlobaLFunc.PStrCurThrowScenes.level_move = 1;
+		level_move = 1;
+		}
 		
 		PMClobalFunc.ExitCurrentSceneAndLoadNext("main_menu", false,true);
 	}
@@ -3307,6 +3347,12 @@ public class sc01_control_class : sceneTemplateClass
 	public override void OnSaveGame()
 	{
 		int i;
+		
+		// Left in the first second, before the level and its strips exist: nothing to store.
+		if(mas_fishka_left == null)
+		{
+			return;
+		}
 		
 		if(game_mode == 0)
 		{	
@@ -3538,6 +3584,9 @@ public class sc01_control_class : sceneTemplateClass
 			ManagerSound.PlaySound("sc30mg3_kubik_isches", 2);
 			
 			Buf_Index[cur_index] = 0;
+			// A piece shot while still flying to this cell never lands: it stops here.
+			Buf_move[cur_index] = 0;
+			mas_fishka[cur_index].GetComponent<sc01_fishka_main_class>().f_move = 0;
 			
 			// A marker on the shot cell goes off board without its effect.
 			if(bomba_place == cur_index)
@@ -3653,6 +3702,7 @@ public class sc01_control_class : sceneTemplateClass
 						{
 							if(Buf_Index[i]!=0)
 							{
+								mas_fishka[i].GetComponent<SpriteRenderer>().sprite = mas_sprite[Buf_Index[i]];
 								mas_fishka[i].SetActive(true);
 							}
 						}

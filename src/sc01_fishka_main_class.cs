@@ -50,16 +50,16 @@ public class sc01_fishka_main_class : MonoBehaviour {
 			if(coll.gameObject.GetComponent<sc01_grib_class>().grib_type==0){
 				Pcntr.f_sbili_grib=1;
 				
-				// Counts occupied cells with indices 1 to 5 over all 208 cells, skipping the bomb
-				// and kill cells, to size the recolour wave.
+				// Counts settled cells with indices 1 to 5 over all 208 cells, skipping the bomb
+				// and kill cells, to size the wave that removes pieces.
 				for(var i=0;i<=207;i++){
-					if(Pcntr.Buf_Index[i]>0 && Pcntr.Buf_Index[i]<=5){
+					if(Pcntr.Buf_Index[i]>0 && Pcntr.Buf_Index[i]<=5 && Pcntr.Buf_move[i]==0){
 						if(Pcntr.bomba_place!=i && Pcntr.kill_place!=i){
 							num_place++;
 						}
 					}	
 				}
-				// At most 10 cells are recoloured, even on a full board.
+				// At most 10 pieces are removed, even on a full board.
 				if(num_place>=10){num_place=10;}
 				Pcntr.num_new_balls+=num_place;
 				
@@ -68,10 +68,10 @@ public class sc01_fishka_main_class : MonoBehaviour {
 				 	 // Random.Range with int bounds excludes the upper bound, so 208 yields
 				 	 // indices 0 to 207.
 				 	 o=UnityEngine.Random.Range(0,208);
-					 // Redraws until it lands on a non-empty cell other than the kill or bomb
-					 // cell; num_place counted such cells, so at least one exists when the loop
+					 // Redraws until it lands on a settled colour 1 to 5 cell other than the kill or
+					 // bomb cell; num_place counted such cells, so at least one exists when the loop
 					 // runs.
-					 while(Pcntr.Buf_Index[o]==0 || (o==Pcntr.kill_place || o==Pcntr.bomba_place)){
+					 while(Pcntr.Buf_Index[o]<1 || Pcntr.Buf_Index[o]>5 || Pcntr.Buf_move[o]==1 || (o==Pcntr.kill_place || o==Pcntr.bomba_place)){
 					   o=UnityEngine.Random.Range(0,208);
 					 }
 					 GameObject svet=Instantiate(svet_temp);
@@ -107,17 +107,20 @@ public class sc01_fishka_main_class : MonoBehaviour {
 			
 		}
 	    if(coll.gameObject.GetComponent<sc01_rassada_class>() != null)	{ //Бонус добавляет 10 шаров
-			Pcntr.num_new_balls+=10;
 			int num_place=0;
 			int f_place=0;
 				// Range 17 to 190 skips the first and last rows, and the modulo tests skip the
 				// first and last columns, so only inner cells get new tiles.
+				// Counted under the same exclusions as the draw below, so the draw always finds
+				// a cell.
 				for(int p=17;p<191;p++){
-					 if(Pcntr.Buf_Index[p]==0 && p%16!=0 && p%16!=15){
+					 if(Pcntr.Buf_Index[p]==0 && p%16!=0 && p%16!=15 && System.Array.IndexOf(Pcntr.mas_rassada_place,p,0,Pcntr.num_rassada)<0 &&
+						(p!=Pcntr.grib_place && p!=Pcntr.kill_place && p!=Pcntr.change_place)){
 							num_place++;
 					 }
 				}
 				if(num_place>=10){num_place=10;}
+				Pcntr.num_new_balls+=num_place;
 			
 			    for(int f=0;f<num_place;f++){
 					f_place=0;
@@ -128,8 +131,6 @@ public class sc01_fishka_main_class : MonoBehaviour {
 					{
 					  if(num_place2==Pcntr.mas_rassada_place[a]){f_place=1;}
 					}
-					// This can loop forever when every free inner cell is excluded, because
-					// num_place counted free cells without applying the other exclusions.
 					while(Pcntr.Buf_Index[num_place2]!=0 || (num_place2%16==0 || num_place2%16==15 || f_place==1 || 
 						                                 (num_place2==Pcntr.grib_place || num_place2==Pcntr.kill_place || num_place2==Pcntr.change_place))){
 					  f_place=0;

@@ -66,8 +66,8 @@ public class sc01_fishka_side_class : MonoBehaviour {
 	}
 	
 	void OnMouseDown() {
-		// Ignores clicks within 0.11 s of the previous one. The timestamp is refreshed on every
-		// click, even rejected ones.
+		// Ignores clicks within 0.11 s of the previous accepted one; only those refresh the
+		// timestamp.
 		if(TimeMDownFireOnce+0.11<Time.time){
 		   // Skipped while an IMGUI control holds the mouse.
 		   if (UnityEngine.GUIUtility.hotControl == 0) {
@@ -273,6 +273,7 @@ public class sc01_fishka_side_class : MonoBehaviour {
 				} else if (Pcntr.f_move_change == 1) {
 					Pcntr.num_move_change--;
 					if (Pcntr.num_move_change == 0) {
+						Pcntr.f_move_change = 0;
 						ControlMouseEvents.UnLockMouseEvent (ControlMouseEvents.En_typeLockMouse.full, null);
 					}
 				} else {

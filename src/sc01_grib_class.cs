@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Bonus pickup placed on the board. grib_type picks the effect that sc01_fishka_main_class applies
-/// on contact: 0 recolours, 1 fires five shots, 2 fires one.
+/// on contact: 0 sends beams that remove pieces, 1 fires five shots, 2 fires one.
 /// </summary>
 public class sc01_grib_class : MonoBehaviour {
 

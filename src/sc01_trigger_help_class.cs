@@ -37,7 +37,7 @@ public class sc01_trigger_help_class : MonoBehaviour
 		// window.
 		if (GUIUtility.hotControl!=0) { TimeMDownFireOnce = Time.time; return; }
 	
-		// The help opens with the strelka rotation zeroed before the help panel starts.
+		// The help opens with the timer hand (strelka) stopped where it stands.
 		strelka.GetComponent<sc01_strelka_class>().f_rotate = 0;
 		
 		GetComponent<SpriteRenderer>().sprite = reset_push;
