@@ -459,7 +459,8 @@ namespace UnityEngine
 
         static void Send(Collider2D c, string msg)
         {
-            if (!Object.IsNull(c)) Messages.Send(c.go, msg, null);
+            // as in Unity, a hidden object is sent no mouse message (no OnMouseExit when hidden under the mouse)
+            if (!Object.IsNull(c) && c.go.activeInHierarchy) Messages.Send(c.go, msg, null);
         }
 
         static void SendMouseEvents()
