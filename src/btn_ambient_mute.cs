@@ -1,17 +1,18 @@
 using UnityEngine;
 
 /// <summary>
-/// Options control on ambient_mute_mm_opt: shows whether the ambient sound is muted and switches it
-/// on a click. The setting lives in ManagerGlobaLFunc.PStrCurThrowScenes (ambientMuting,
-/// ambientVolume) and is saved at once. It reads the setting when asked
-/// (SetSoundSlidersBeforeOpen), which may happen while it is inactive and before its own Awake, so
-/// it keeps nothing from Awake or Start.
+/// Options control on ambient_mute_mm_opt: the ambient sound muted or heard (ambientMuting).
+/// Nothing in the game plays ambient sound yet; the setting is kept for what will.
 /// </summary>
-public class btn_ambient_mute : MonoBehaviour
+public class btn_ambient_mute : btn_option_switch
 {
-	private const string def_sprite_on = "interface/opt_ambient_on";
-	private const string def_sprite_off = "interface/opt_ambient_off";
-	private float TimeMDownFireOnce = -1f;
+	protected override string SpriteName { get { return "interface/opt_ambient"; } }
+
+	protected override bool IsOn
+	{
+		get { return !ManagerGlobaLFunc.PStrCurThrowScenes.ambientMuting; }
+		set { ManagerGlobaLFunc.PStrCurThrowScenes.ambientMuting = !value; }
+	}
 
 	/// <summary>
 	/// Shows the saved setting; called before the options sub-menu opens.
@@ -19,31 +20,5 @@ public class btn_ambient_mute : MonoBehaviour
 	public void SetSoundSlidersBeforeOpen()
 	{
 		ShowState();
-	}
-	//---------------------------------
-	void OnMouseDown()
-	{
-		if (TimeMDownFireOnce + 0.11 > Time.time) { return; }
-		if (GUIUtility.hotControl != 0) { return; }
-		TimeMDownFireOnce = Time.time;
-
-		StructThrowScenes strThrow = ManagerGlobaLFunc.PStrCurThrowScenes;
-		// Nothing in the game plays ambient sound yet; the setting is kept for what will.
-		strThrow.ambientMuting = !strThrow.ambientMuting;
-		ShowState();
-		ManagerSound.PlaySound("click_button", 2);
-
-		ManagerGlobaLFunc.Instance.saveGame();
-	}
-	//---------------------------------
-	/// <summary>
-	/// The "on" sprite while the ambient sound is heard, the "off" sprite otherwise.
-	/// </summary>
-	private void ShowState()
-	{
-		StructThrowScenes strThrow = ManagerGlobaLFunc.PStrCurThrowScenes;
-		SpriteRenderer spRend = GetComponent<SpriteRenderer>();
-		if (spRend == null) { return; }
-		spRend.sprite = Resources.Load<Sprite>(!strThrow.ambientMuting ? def_sprite_on : def_sprite_off);
 	}
 }

@@ -1,16 +1,23 @@
 using UnityEngine;
 
 /// <summary>
-/// Options control on fullscreen_control_mm_opt: shows whether the game is full screen and switches
-/// it on a click. The setting lives in ManagerGlobaLFunc.PStrCurThrowScenes (fullScreen) and is
-/// saved at once. It reads the setting when asked (SetFullScreenBeforeOpen), which may happen while
-/// it is inactive and before its own Awake, so it keeps nothing from Awake or Start.
+/// Options control on fullscreen_control_mm_opt: the game full screen or windowed (fullScreen),
+/// applied to Screen.fullScreen.
 /// </summary>
-public class btn_fullscreen_contol : MonoBehaviour
+public class btn_fullscreen_contol : btn_option_switch
 {
-	private const string def_sprite_on = "interface/opt_fullscreen_on";
-	private const string def_sprite_off = "interface/opt_fullscreen_off";
-	private float TimeMDownFireOnce = -1f;
+	protected override string SpriteName { get { return "interface/opt_fullscreen"; } }
+
+	protected override bool IsOn
+	{
+		get { return ManagerGlobaLFunc.PStrCurThrowScenes.fullScreen; }
+		set { ManagerGlobaLFunc.PStrCurThrowScenes.fullScreen = value; }
+	}
+
+	protected override void ApplySetting()
+	{
+		Screen.fullScreen = IsOn;
+	}
 
 	/// <summary>
 	/// Shows the saved setting; called before the options sub-menu opens.
@@ -18,31 +25,5 @@ public class btn_fullscreen_contol : MonoBehaviour
 	public void SetFullScreenBeforeOpen()
 	{
 		ShowState();
-	}
-	//---------------------------------
-	void OnMouseDown()
-	{
-		if (TimeMDownFireOnce + 0.11 > Time.time) { return; }
-		if (GUIUtility.hotControl != 0) { return; }
-		TimeMDownFireOnce = Time.time;
-
-		StructThrowScenes strThrow = ManagerGlobaLFunc.PStrCurThrowScenes;
-		strThrow.fullScreen = !strThrow.fullScreen;
-		Screen.fullScreen = strThrow.fullScreen;
-		ShowState();
-		ManagerSound.PlaySound("click_button", 2);
-
-		ManagerGlobaLFunc.Instance.saveGame();
-	}
-	//---------------------------------
-	/// <summary>
-	/// The "on" sprite while the game is full screen, the "off" sprite otherwise.
-	/// </summary>
-	private void ShowState()
-	{
-		StructThrowScenes strThrow = ManagerGlobaLFunc.PStrCurThrowScenes;
-		SpriteRenderer spRend = GetComponent<SpriteRenderer>();
-		if (spRend == null) { return; }
-		spRend.sprite = Resources.Load<Sprite>(strThrow.fullScreen ? def_sprite_on : def_sprite_off);
 	}
 }

@@ -1,63 +1,16 @@
 using UnityEngine;
 
 /// <summary>
-/// Normal choice of the difficulty sub-menu (on btn_normal_mode_mm_diffclt). Marked while
-/// StructThrowScenes.DifficultMode is 1 (normal mode; 0 light, 1 normal, 2 hard); a click stores 1,
-/// refreshes the other two choices and saves. It must be active when the main-menu buttons wake
-/// (they find it by name); its Start hides it again, with the sub-menu root
-/// (MainMenuGlobClass.PSubMenuDifficultObj), unless the difficulty sub-menu is open, and
-/// SetNormalModeBeforeOpen (called before the sub-menu opens) shows it. It keeps nothing from Awake
-/// or Start.
+/// Normal choice of the difficulty sub-menu (on btn_normal_mode_mm_diffclt): DifficultMode 1.
 /// </summary>
-public class btn_normal_mm_diffclt : MonoBehaviour
+public class btn_normal_mm_diffclt : btn_mm_diffclt
 {
-	public const int def_difficult_mode = 1;
-	private const string def_sprite_on = "interface/diffclt_normal_on";
-	private const string def_sprite_off = "interface/diffclt_normal_off";
-	private float TimeMDownFireOnce = -1f;
+	protected override int DifficultMode { get { return 1; } }
 
-	void Start ()
-	{
-		if (MainMenuGlobClass.CurOpenSubMenu != MainMenuGlobClass.En_typeSubMenu.difficult) {
-			if (MainMenuGlobClass.PSubMenuDifficultObj != null) {
-				MainMenuGlobClass.PSubMenuDifficultObj.SetActive(false);
-			}
-			gameObject.SetActive(false);
-		}
-	}
+	protected override string SpriteName { get { return "interface/diffclt_normal"; } }
 
-	/// <summary>
-	/// Shows the choice, marked when it is the saved difficulty.
-	/// </summary>
 	public void SetNormalModeBeforeOpen()
 	{
-		gameObject.SetActive(true);
-		ShowState();
-	}
-	//---------------------------------
-	void OnMouseDown()
-	{
-		if (TimeMDownFireOnce + 0.11 > Time.time) { return; }
-		if (GUIUtility.hotControl != 0) { return; }
-		TimeMDownFireOnce = Time.time;
-
-		ManagerGlobaLFunc.PStrCurThrowScenes.DifficultMode = def_difficult_mode;
-		ManagerSound.PlaySound("click_button", 2);
-
-		ShowState();
-		// The other two choices are active while the sub-menu is open.
-		GameObject objLight = GameObject.Find("btn_light_mode_mm_diffclt");
-		if (objLight != null) { objLight.GetComponent<btn_light_mm_diffclt>().SetLightModeBeforeOpen(); }
-		GameObject objHard = GameObject.Find("btn_hard_mode_mm_diffclt");
-		if (objHard != null) { objHard.GetComponent<btn_hard_mm_diffclt>().SetHardModeBeforeOpen(); }
-		ManagerGlobaLFunc.Instance.saveGame();
-	}
-	//---------------------------------
-	private void ShowState()
-	{
-		SpriteRenderer spRend = GetComponent<SpriteRenderer>();
-		if (spRend == null) { return; }
-		bool bChosen = ManagerGlobaLFunc.PStrCurThrowScenes.DifficultMode == def_difficult_mode;
-		spRend.sprite = Resources.Load<Sprite>(bChosen ? def_sprite_on : def_sprite_off);
+		ShowChoice();
 	}
 }
