@@ -9,49 +9,20 @@ namespace UnityEngine
 {
     internal static class Cloner
     {
-        internal static Object Clone(Object original, Vector3? pos, Quaternion? rot, Transform parent, bool withParent)
+        // The game clones only GameObjects (prefabs and scene templates), always without a parent.
+        internal static GameObject Clone(Object original, Vector3? pos, Quaternion? rot)
         {
             if (Object.IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
-            if (original is GameObject g) return CloneGameObject(g, pos, rot, parent, withParent);
-            if (original is Component c)
-            {
-                var map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
-                CloneGameObject(c.gameObject, pos, rot, parent, withParent, map);
-                return map[c];
-            }
-            if (original is ScriptableObject so)
-            {
-                var n = (ScriptableObject)Activator.CreateInstance(so.GetType(), true);
-                CopyFields(so, n, typeof(ScriptableObject), new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance), 0);
-                n.name = so.RawName + "(Clone)";
-                return n;
-            }
-            var copy = (Object)typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(original, null);
-            copy.id = PlayerLoop.NewId();
-            copy.name = original.RawName + "(Clone)";
-            return copy;
-        }
-
-        static GameObject CloneGameObject(GameObject src, Vector3? pos, Quaternion? rot, Transform parent, bool withParent, Dictionary<Object, Object> map = null)
-        {
-            map ??= new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
+            if (!(original is GameObject src)) throw new NotSupportedException($"Instantiate of a {original.GetType().Name}: only GameObjects are cloned.");
+            var map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
             var pairs = new List<(Component, Component)>();
             var root = Copy(src, map, pairs);
             root.name = src.RawName + "(Clone)";
-            if (withParent)
-            {
-                root.tr.parentT = parent;
-                parent?.children.Add(root.tr);
-                if (pos.HasValue) { root.tr.position = pos.Value; root.tr.rotation = rot.Value; }
-            }
-            else
-            {
-                root.tr.SetLocal(pos ?? src.tr.position, rot ?? src.tr.rotation, src.tr.localScale);
-            }
+            root.tr.SetLocal(pos ?? src.tr.position, rot ?? src.tr.rotation, src.tr.localScale);
             foreach (var (s, d) in pairs)
             {
-                d.CopyState(s, map);
-                if (d is MonoBehaviour) CopyFields(s, d, typeof(MonoBehaviour), map, 0);
+                d.CopyState(s);
+                if (d is MonoBehaviour) CopyFields(s, d, map, 0);
             }
             if (root.activeInHierarchy) PlayerLoop.Activate(root);
             return root;
@@ -86,11 +57,11 @@ namespace UnityEngine
         // Serialised fields: public or [SerializeField], not static/readonly/[NonSerialized], of a type Unity serialises.
         static readonly Dictionary<Type, FieldInfo[]> fieldCache = new Dictionary<Type, FieldInfo[]>();
 #pragma warning disable SYSLIB0050 // IsNotSerialized only reads [NonSerialized]
-        static FieldInfo[] SerialisedFields(Type t, Type stop)
+        static FieldInfo[] SerialisedFields(Type t)
         {
             if (fieldCache.TryGetValue(t, out var fs)) return fs;
             var list = new List<FieldInfo>();
-            for (var ty = t; ty != null && ty != stop && ty != typeof(object); ty = ty.BaseType)
+            for (var ty = t; ty != null && ty != typeof(MonoBehaviour) && ty != typeof(object); ty = ty.BaseType)
                 foreach (var f in ty.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (!f.IsInitOnly && !f.IsNotSerialized && (f.IsPublic || f.IsDefined(typeof(SerializeField), true)) && Serialisable(f.FieldType))
                         list.Add(f);
@@ -109,9 +80,9 @@ namespace UnityEngine
                    && !typeof(Delegate).IsAssignableFrom(t) && !(t.Namespace ?? "").StartsWith("System");
         }
 
-        internal static void CopyFields(object src, object dst, Type stop, Dictionary<Object, Object> map, int depth)
+        static void CopyFields(object src, object dst, Dictionary<Object, Object> map, int depth)
         {
-            foreach (var f in SerialisedFields(src.GetType(), stop))
+            foreach (var f in SerialisedFields(src.GetType()))
                 f.SetValue(dst, CopyValue(f.GetValue(src), map, depth));
         }
 
@@ -138,7 +109,7 @@ namespace UnityEngine
             if (depth >= 10) return null;
             object copy = t.IsValueType || t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) == null
                 ? RuntimeHelpers.GetUninitializedObject(t) : Activator.CreateInstance(t, true);
-            CopyFields(v, copy, typeof(object), map, depth + 1);
+            CopyFields(v, copy, map, depth + 1);
             return copy;
         }
     }

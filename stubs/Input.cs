@@ -7,48 +7,39 @@ namespace UnityEngine
     {
         // Off-screen until the host moves it, so nothing is hovered at start.
         static Vector3 mouse = new Vector3(-1f, -1f, 0f);
-        static readonly bool[] buttons = new bool[3], btnDown = new bool[3], btnUp = new bool[3], latchDown = new bool[3], latchUp = new bool[3];
-        static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>(), keysDown = new HashSet<KeyCode>(), keysUp = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> latchKeyDown = new HashSet<KeyCode>(), latchKeyUp = new HashSet<KeyCode>();
+        static readonly bool[] buttons = new bool[3], btnDown = new bool[3], latchDown = new bool[3];
+        static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>(), keysDown = new HashSet<KeyCode>(), latchKeyDown = new HashSet<KeyCode>();
 
         public static Vector3 mousePosition => mouse;
-        public static bool GetMouseButton(int button) => button >= 0 && button < 3 && buttons[button];
         public static bool GetMouseButtonDown(int button) => button >= 0 && button < 3 && btnDown[button];
-        public static bool GetMouseButtonUp(int button) => button >= 0 && button < 3 && btnUp[button];
         public static bool GetKey(KeyCode key) => keys.Contains(key);
         public static bool GetKeyDown(KeyCode key) => keysDown.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => keysUp.Contains(key);
-        public static bool anyKey => keys.Count > 0 || buttons[0] || buttons[1] || buttons[2];
-        public static bool anyKeyDown => keysDown.Count > 0 || btnDown[0] || btnDown[1] || btnDown[2];
 
-        // Host setters. A change shows as Down/Up during exactly the next Step.
+        // Host setters. A press shows as Down during exactly the next Step.
         public static void SetMousePosition(Vector3 screen) => mouse = screen;
         public static void SetMouseButton(int button, bool down)
         {
             if (buttons[button] == down) return;
             buttons[button] = down;
-            if (down) latchDown[button] = true; else latchUp[button] = true;
-            var k = KeyCode.Mouse0 + button;
-            if (down) { keys.Add(k); latchKeyDown.Add(k); } else { keys.Remove(k); latchKeyUp.Add(k); }
+            if (down) latchDown[button] = true;
         }
         public static void SetKey(KeyCode key, bool down)
         {
             if (key >= KeyCode.Mouse0 && key <= KeyCode.Mouse2) { SetMouseButton(key - KeyCode.Mouse0, down); return; }
             if (keys.Contains(key) == down) return;
-            if (down) { keys.Add(key); latchKeyDown.Add(key); } else { keys.Remove(key); latchKeyUp.Add(key); }
+            if (down) { keys.Add(key); latchKeyDown.Add(key); } else keys.Remove(key);
         }
 
         internal static void BeginFrame()
         {
-            for (int i = 0; i < 3; i++) { btnDown[i] = latchDown[i]; btnUp[i] = latchUp[i]; latchDown[i] = latchUp[i] = false; }
+            for (int i = 0; i < 3; i++) { btnDown[i] = latchDown[i]; latchDown[i] = false; }
             keysDown.Clear(); keysDown.UnionWith(latchKeyDown); latchKeyDown.Clear();
-            keysUp.Clear(); keysUp.UnionWith(latchKeyUp); latchKeyUp.Clear();
         }
         internal static void Reset()
         {
             mouse = new Vector3(-1f, -1f, 0f);
-            for (int i = 0; i < 3; i++) buttons[i] = btnDown[i] = btnUp[i] = latchDown[i] = latchUp[i] = false;
-            keys.Clear(); keysDown.Clear(); keysUp.Clear(); latchKeyDown.Clear(); latchKeyUp.Clear();
+            for (int i = 0; i < 3; i++) buttons[i] = btnDown[i] = latchDown[i] = false;
+            keys.Clear(); keysDown.Clear(); latchKeyDown.Clear();
         }
     }
 

@@ -9,7 +9,7 @@ namespace UnityEngine
     {
         internal sealed class Info
         {
-            public MethodInfo Awake, Start, Update, FixedUpdate, LateUpdate, OnEnable, OnDisable, OnDestroy;
+            public MethodInfo Awake, Start, Update, FixedUpdate, LateUpdate, OnEnable, OnDisable;
         }
 
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
@@ -23,7 +23,7 @@ namespace UnityEngine
             {
                 Awake = Exact(t, "Awake"), Start = Exact(t, "Start"), Update = Exact(t, "Update"),
                 FixedUpdate = Exact(t, "FixedUpdate"), LateUpdate = Exact(t, "LateUpdate"),
-                OnEnable = Exact(t, "OnEnable"), OnDisable = Exact(t, "OnDisable"), OnDestroy = Exact(t, "OnDestroy"),
+                OnEnable = Exact(t, "OnEnable"), OnDisable = Exact(t, "OnDisable"),
             };
             infos[t] = i;
             return i;
@@ -68,8 +68,10 @@ namespace UnityEngine
             try { m.Invoke(target, BindingFlags.DoNotWrapExceptions, null, args, null); }
             catch (Exception e) { PlayerLoop.Report(e); }
         }
+        // A message the type does not have (null) is skipped.
         internal static void Call0(object target, MethodInfo m)
         {
+            if (m == null) return;
             try { m.Invoke(target, BindingFlags.DoNotWrapExceptions, null, null, null); }
             catch (Exception e) { PlayerLoop.Report(e); }
         }

@@ -5,37 +5,24 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
     public enum ForceMode2D { Force = 0, Impulse = 1 }
-    public enum RigidbodyType2D { Dynamic = 0, Kinematic = 1, Static = 2 }
 
-    public class Collider2D : Behaviour
+    // Colliders sit at their transform (no offset): a sprite's bounds are centred on it.
+    public abstract class Collider2D : Behaviour
     {
         public bool isTrigger { get; set; }
-        public Vector2 offset { get; set; }
-        public Rigidbody2D attachedRigidbody
+        public abstract Bounds bounds { get; }
+        public abstract bool OverlapPoint(Vector2 point);
+        internal virtual Physics2D.Shape WorldShape() => Physics2D.Shape.Box(bounds);
+        internal override void CopyState(Component src)
         {
-            get
-            {
-                for (var t = transform; t != null; t = t.parentT) { var rb = t.go.GetComponent<Rigidbody2D>(); if (rb != null) return rb; }
-                return null;
-            }
+            base.CopyState(src);
+            isTrigger = ((Collider2D)src).isTrigger;
         }
-        public virtual Bounds bounds => new Bounds(transform.TransformPoint(offset), Vector3.zero);
-        public virtual bool OverlapPoint(Vector2 point) => false;
-        internal virtual Physics2D.Shape WorldShape()
-        {
-            var b = bounds;
-            return Physics2D.Shape.Box(b);
-        }
-        internal override void CopyState(Component src, Dictionary<Object, Object> map)
-        {
-            base.CopyState(src, map);
-            var o = (Collider2D)src;
-            isTrigger = o.isTrigger; offset = o.offset;
-        }
-        internal Bounds SpriteBounds()
+        // Size of the object's sprite (zero without one).
+        internal Vector3 SpriteSize()
         {
             var sr = gameObject.GetComponent<SpriteRenderer>();
-            return sr != null && !IsNull(sr.sprite) ? sr.sprite.bounds : new Bounds(Vector3.zero, Vector3.zero);
+            return sr != null && !IsNull(sr.sprite) ? sr.sprite.bounds.size : Vector3.zero;
         }
     }
 
@@ -44,16 +31,16 @@ namespace UnityEngine
         public Vector2 size { get; set; } = Vector2.one;
         internal override void OnAdded()
         {
-            var b = SpriteBounds();
-            if (b.size.x > 0 || b.size.y > 0) { size = b.size; offset = b.center; }
+            var s = SpriteSize();
+            if (s.x > 0 || s.y > 0) size = s;
         }
-        public override Bounds bounds => Renderer.WorldBox(transform, offset, size);
+        public override Bounds bounds => Renderer.WorldBox(transform, size);
         public override bool OverlapPoint(Vector2 p)
         {
             var l = transform.InverseTransformPoint(new Vector3(p.x, p.y, transform.position.z));
-            return Math.Abs(l.x - offset.x) <= size.x * 0.5f && Math.Abs(l.y - offset.y) <= size.y * 0.5f;
+            return Math.Abs(l.x) <= size.x * 0.5f && Math.Abs(l.y) <= size.y * 0.5f;
         }
-        internal override void CopyState(Component src, Dictionary<Object, Object> map) { base.CopyState(src, map); size = ((BoxCollider2D)src).size; }
+        internal override void CopyState(Component src) { base.CopyState(src); size = ((BoxCollider2D)src).size; }
     }
 
     public class CircleCollider2D : Collider2D
@@ -61,74 +48,52 @@ namespace UnityEngine
         public float radius { get; set; } = 0.5f;
         internal override void OnAdded()
         {
-            var b = SpriteBounds();
-            if (b.size.x > 0 || b.size.y > 0) { radius = Math.Max(b.extents.x, b.extents.y); offset = b.center; }
+            var s = SpriteSize();
+            if (s.x > 0 || s.y > 0) radius = Math.Max(s.x, s.y) * 0.5f;
         }
         float WorldRadius { get { var s = transform.lossyScale; return radius * Math.Max(Math.Abs(s.x), Math.Abs(s.y)); } }
-        public override Bounds bounds { get { float r = WorldRadius; return new Bounds(transform.TransformPoint(offset), new Vector3(2 * r, 2 * r, 0)); } }
+        public override Bounds bounds { get { float r = WorldRadius; return new Bounds(transform.position, new Vector3(2 * r, 2 * r, 0)); } }
         public override bool OverlapPoint(Vector2 p)
         {
-            Vector2 c = transform.TransformPoint(offset);
+            Vector2 c = transform.position;
             return (p - c).sqrMagnitude <= WorldRadius * WorldRadius;
         }
         internal override Physics2D.Shape WorldShape()
         {
-            var c = transform.TransformPoint(offset);
+            var c = transform.position;
             return Physics2D.Shape.Circle(c.x, c.y, WorldRadius);
         }
-        internal override void CopyState(Component src, Dictionary<Object, Object> map) { base.CopyState(src, map); radius = ((CircleCollider2D)src).radius; }
+        internal override void CopyState(Component src) { base.CopyState(src); radius = ((CircleCollider2D)src).radius; }
     }
 
+    // Unity's defaults, which the game never changes: mass 1, gravity scale 1, no linear drag, angular drag 0.05.
     public class Rigidbody2D : Component
     {
-        float massValue = 1f;
         internal Vector2 force;
         public Vector2 velocity { get; set; }
         public float angularVelocity { get; set; }
-        public RigidbodyType2D bodyType { get; set; } = RigidbodyType2D.Dynamic;
-        public bool isKinematic { get => bodyType == RigidbodyType2D.Kinematic; set => bodyType = value ? RigidbodyType2D.Kinematic : RigidbodyType2D.Dynamic; }
-        public bool simulated { get; set; } = true;
-        public float gravityScale { get; set; } = 1f;
-        public float mass { get => massValue; set => massValue = Math.Max(value, 0.0001f); }
-        public float drag { get; set; }
-        public float angularDrag { get; set; } = 0.05f;
-        public bool freezeRotation { get; set; }
-        public Vector2 position { get => transform.position; set => transform.position = new Vector3(value.x, value.y, transform.position.z); }
-        public float rotation { get => transform.eulerAngles.z; set { var e = transform.eulerAngles; transform.eulerAngles = new Vector3(e.x, e.y, value); } }
+        public bool isKinematic { get; set; }
 
-        public void AddForce(Vector2 f) => AddForce(f, ForceMode2D.Force);
         public void AddForce(Vector2 f, ForceMode2D mode)
         {
-            if (bodyType != RigidbodyType2D.Dynamic) return;
-            if (mode == ForceMode2D.Impulse) velocity += f / massValue; else force += f;
+            if (isKinematic) return;
+            if (mode == ForceMode2D.Impulse) velocity += f; else force += f;
         }
-        public void MovePosition(Vector2 p) => position = p;
-        public bool IsSleeping() => false;
 
-        internal override void CopyState(Component src, Dictionary<Object, Object> map)
+        internal override void CopyState(Component src)
         {
             var o = (Rigidbody2D)src;
-            massValue = o.massValue; velocity = o.velocity; angularVelocity = o.angularVelocity; bodyType = o.bodyType; simulated = o.simulated;
-            gravityScale = o.gravityScale; drag = o.drag; angularDrag = o.angularDrag; freezeRotation = o.freezeRotation;
+            velocity = o.velocity; angularVelocity = o.angularVelocity; isKinematic = o.isKinematic;
         }
     }
 
-    public class Collision2D
-    {
-        public Collider2D collider { get; internal set; }        // the other object's collider
-        public Collider2D otherCollider { get; internal set; }   // this object's collider
-        public Rigidbody2D rigidbody { get; internal set; }
-        public Rigidbody2D otherRigidbody { get; internal set; }
-        public Vector2 relativeVelocity { get; internal set; }
-        public bool enabled => true;
-        public GameObject gameObject => collider.gameObject;
-        public Transform transform => collider.transform;
-    }
+    // The game's one receiver (OnCollisionEnter2D) reads nothing from it.
+    public class Collision2D { }
 
-    public static class Physics2D
+    internal static class Physics2D
     {
-        public static Vector2 gravity { get; set; } = new Vector2(0f, -9.81f);
-        const float CellSize = 0.5f, Eps = 1e-4f, Skin = 0.01f;
+        static readonly Vector2 Gravity = new Vector2(0f, -9.81f);
+        const float CellSize = 0.5f, Eps = 1e-4f, Skin = 0.01f, AngularDrag = 0.05f;
 
         internal struct Shape
         {
@@ -154,9 +119,9 @@ namespace UnityEngine
         static bool[] isBig = new bool[0];
         static Dictionary<long, (Collider2D, Collider2D)> spareTriggers = new Dictionary<long, (Collider2D, Collider2D)>();
         static Dictionary<long, (Collider2D, Collider2D)> triggers = new Dictionary<long, (Collider2D, Collider2D)>();
-        static Dictionary<long, (Collider2D, Collider2D)> contacts = new Dictionary<long, (Collider2D, Collider2D)>();
+        static HashSet<long> contacts = new HashSet<long>();
 
-        internal static void Reset() { triggers.Clear(); contacts.Clear(); gravity = new Vector2(0f, -9.81f); }
+        internal static void Reset() { triggers.Clear(); contacts.Clear(); }
 
         static long Key(Collider2D a, Collider2D b) => a.id < b.id ? ((long)a.id << 32) | (uint)b.id : ((long)b.id << 32) | (uint)a.id;
 
@@ -175,10 +140,11 @@ namespace UnityEngine
             return px * px + py * py < r * r;
         }
 
+        // The Rigidbody2D on the collider's object or its nearest ancestor with one.
         static Rigidbody2D BodyOf(Collider2D c)
         {
-            var rb = c.attachedRigidbody;
-            return rb != null && rb.simulated && rb.bodyType != RigidbodyType2D.Static ? rb : null;
+            for (var t = c.transform; t != null; t = t.parentT) { var rb = t.go.GetComponent<Rigidbody2D>(); if (rb != null) return rb; }
+            return null;
         }
 
         internal static void Simulate(float dt)
@@ -186,13 +152,11 @@ namespace UnityEngine
             // integrate
             foreach (var rb in PlayerLoop.bodies)
             {
-                if (rb.destroyed || !rb.simulated || rb.bodyType == RigidbodyType2D.Static || !rb.go.activeInHierarchy) continue;
-                if (rb.bodyType == RigidbodyType2D.Dynamic)
+                if (rb.destroyed || !rb.go.activeInHierarchy) continue;
+                if (!rb.isKinematic)
                 {
-                    var v = rb.velocity + (gravity * rb.gravityScale + rb.force / rb.mass) * dt;
-                    rb.velocity = v * (1f / (1f + rb.drag * dt));
-                    rb.angularVelocity *= 1f / (1f + rb.angularDrag * dt);
-                    if (rb.freezeRotation) rb.angularVelocity = 0f;
+                    rb.velocity += (Gravity + rb.force) * dt;
+                    rb.angularVelocity *= 1f / (1f + AngularDrag * dt);
                 }
                 rb.force = Vector2.zero;
                 var vel = rb.velocity;
@@ -217,35 +181,27 @@ namespace UnityEngine
                 if (!Object.IsNull(self)) Messages.Send(self.go, msg, arg);
         }
 
+        // Enter messages only: the game's scripts take no Exit or Stay message.
         static void Collisions(List<(string, Collider2D, object)> events)
         {
-            var now = new Dictionary<long, (Collider2D, Collider2D)>();
+            var now = new HashSet<long>();
             for (int i = 0; i < nAct; i++)
             {
                 var rb = arb[i];
-                if (rb == null || rb.bodyType != RigidbodyType2D.Dynamic || act[i].isTrigger) continue;
+                if (rb == null || rb.isKinematic || act[i].isTrigger) continue;
                 for (int j = 0; j < nAct; j++)
                 {
                     if (j == i || act[j].isTrigger || arb[j] == rb) continue;
                     if (!Overlap(shp[i], shp[j], Skin)) continue;
-                    var key = Key(act[i], act[j]);
-                    var rel = rb.velocity - (arb[j] != null ? arb[j].velocity : Vector2.zero);
                     if (Overlap(shp[i], shp[j], 0f)) { PushOut(i, j, rb); shp[i] = act[i].WorldShape(); }
-                    if (now.ContainsKey(key)) continue;
-                    now[key] = (act[i], act[j]);
-                    if (!contacts.ContainsKey(key))
+                    var key = Key(act[i], act[j]);
+                    if (now.Add(key) && !contacts.Contains(key))
                     {
-                        events.Add(("OnCollisionEnter2D", act[i], new Collision2D { collider = act[j], otherCollider = act[i], rigidbody = arb[j], otherRigidbody = rb, relativeVelocity = rel }));
-                        events.Add(("OnCollisionEnter2D", act[j], new Collision2D { collider = act[i], otherCollider = act[j], rigidbody = rb, otherRigidbody = arb[j], relativeVelocity = -rel }));
+                        events.Add(("OnCollisionEnter2D", act[i], new Collision2D()));
+                        events.Add(("OnCollisionEnter2D", act[j], new Collision2D()));
                     }
                 }
             }
-            foreach (var kv in contacts)
-                if (!now.ContainsKey(kv.Key) && !Object.IsNull(kv.Value.Item1) && !Object.IsNull(kv.Value.Item2))
-                {
-                    events.Add(("OnCollisionExit2D", kv.Value.Item1, new Collision2D { collider = kv.Value.Item2, otherCollider = kv.Value.Item1 }));
-                    events.Add(("OnCollisionExit2D", kv.Value.Item2, new Collision2D { collider = kv.Value.Item1, otherCollider = kv.Value.Item2 }));
-                }
             contacts = now;
         }
 
@@ -321,12 +277,6 @@ namespace UnityEngine
                 {
                     events.Add(("OnTriggerEnter2D", kv.Value.Item1, kv.Value.Item2));
                     events.Add(("OnTriggerEnter2D", kv.Value.Item2, kv.Value.Item1));
-                }
-            foreach (var kv in triggers)
-                if (!now.ContainsKey(kv.Key) && !Object.IsNull(kv.Value.Item1) && !Object.IsNull(kv.Value.Item2))
-                {
-                    events.Add(("OnTriggerExit2D", kv.Value.Item1, kv.Value.Item2));
-                    events.Add(("OnTriggerExit2D", kv.Value.Item2, kv.Value.Item1));
                 }
             spareTriggers = triggers;
             triggers = now;

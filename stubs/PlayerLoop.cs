@@ -21,14 +21,12 @@ namespace UnityEngine
         static int deferDepth;
         static readonly List<Component> deferred = new List<Component>();
 
-        sealed class InvokeEntry { public MonoBehaviour target; public string method; public double time; public float repeat; public long seq; }
+        sealed class InvokeEntry { public MonoBehaviour target; public string method; public double time; }
         static readonly List<InvokeEntry> invokes = new List<InvokeEntry>();
-        static long invokeSeq;
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<Object> pendingDestroy = new List<Object>();
-        static readonly List<(double time, Object obj)> delayedDestroy = new List<(double, Object)>();
 
-        static Collider2D lastHit, downHit;
+        static Collider2D lastHit;
         internal static int frame;
         internal static double timeD;
 
@@ -36,9 +34,6 @@ namespace UnityEngine
         public static readonly List<Exception> Exceptions = new List<Exception>();
 
         public static IEnumerable<GameObject> AllGameObjects => objects.Where(o => !o.destroyed).ToList();
-
-        static int idCounter = 1 << 30;
-        internal static int NewId() => ++idCounter;
 
         internal static void Report(Exception e)
         {
@@ -88,14 +83,23 @@ namespace UnityEngine
             if (!mb.awoken)
             {
                 mb.awoken = true;
-                startCheck = true;
-                if (mb.Msgs.Awake != null) Messages.Call0(mb, mb.Msgs.Awake);
+                Messages.Call0(mb, mb.Msgs.Awake);
             }
-            if (!mb.destroyed && mb.enabledFlag && !mb.enableCalled && mb.go.activeInHierarchy)
-            {
-                mb.enableCalled = true;
-                if (mb.Msgs.OnEnable != null) Messages.Call0(mb, mb.Msgs.OnEnable);
-            }
+            if (!mb.destroyed && mb.enabledFlag && !mb.enableCalled && mb.go.activeInHierarchy) Enable(mb);
+        }
+
+        static void Enable(MonoBehaviour mb)
+        {
+            startCheck = true;
+            mb.enableCalled = true;
+            Messages.Call0(mb, mb.Msgs.OnEnable);
+        }
+
+        static void Disable(MonoBehaviour mb)
+        {
+            if (!mb.enableCalled) return;
+            mb.enableCalled = false;
+            Messages.Call0(mb, mb.Msgs.OnDisable);
         }
 
         internal static void Activate(GameObject go)
@@ -121,12 +125,8 @@ namespace UnityEngine
             foreach (var c in go.components.ToArray())
             {
                 if (!(c is MonoBehaviour mb) || mb.destroyed) continue;
-                StopCoroutines(mb, null);
-                if (mb.enableCalled)
-                {
-                    mb.enableCalled = false;
-                    if (mb.Msgs.OnDisable != null) Messages.Call0(mb, mb.Msgs.OnDisable);
-                }
+                StopCoroutines(mb);
+                Disable(mb);
             }
             foreach (var ch in go.tr.children.ToArray())
                 if (!ch.destroyed && ch.go.activeSelfFlag) Deactivate(ch.go);
@@ -135,17 +135,8 @@ namespace UnityEngine
         internal static void EnabledChanged(MonoBehaviour mb)
         {
             if (mb.destroyed || !mb.awoken || !mb.go.activeInHierarchy) return;
-            if (mb.enabledFlag && !mb.enableCalled)
-            {
-                startCheck = true;
-                mb.enableCalled = true;
-                if (mb.Msgs.OnEnable != null) Messages.Call0(mb, mb.Msgs.OnEnable);
-            }
-            else if (!mb.enabledFlag && mb.enableCalled)
-            {
-                mb.enableCalled = false;
-                if (mb.Msgs.OnDisable != null) Messages.Call0(mb, mb.Msgs.OnDisable);
-            }
+            if (!mb.enabledFlag) Disable(mb);
+            else if (!mb.enableCalled) Enable(mb);
         }
 
         // ---------------------------------------------------------------- destroy
@@ -155,86 +146,56 @@ namespace UnityEngine
             obj.destroyPending = true;
             pendingDestroy.Add(obj);
         }
-        internal static void DestroyLater(Object obj, float t) => delayedDestroy.Add((timeD + t, obj));
-
+        // The game destroys GameObjects and (DestroyImmediate) single MonoBehaviours. A destroyed owner's
+        // coroutines and Invokes are dropped where they are run.
         internal static void DestroyNow(Object obj)
         {
             if (obj.destroyed) return;
-            switch (obj)
+            if (obj is GameObject go)
             {
-                case GameObject go:
-                    if (go.activeInHierarchy) Deactivate(go);
-                    DestroyTree(go);
-                    go.tr.parentT?.children.Remove(go.tr);
-                    go.tr.parentT = null;
-                    break;
-                case Transform t:
-                    Debug.LogError("Destroying the transform component is not permitted. Destroy the GameObject instead.");
-                    obj.destroyPending = false;
-                    return;
-                case Component c:
-                    if (c is MonoBehaviour mb)
-                    {
-                        StopCoroutines(mb, null);
-                        if (mb.enableCalled) { mb.enableCalled = false; if (mb.Msgs.OnDisable != null) Messages.Call0(mb, mb.Msgs.OnDisable); }
-                        if (mb.awoken && mb.Msgs.OnDestroy != null) Messages.Call0(mb, mb.Msgs.OnDestroy);
-                        CancelInvokes(mb, null);
-                    }
-                    c.destroyed = true;
-                    c.go.components.Remove(c);
-                    break;
-                default:
-                    obj.destroyed = true;
-                    break;
+                if (go.activeInHierarchy) Deactivate(go);
+                DestroyTree(go);
+                go.tr.parentT?.children.Remove(go.tr);
+                go.tr.parentT = null;
+            }
+            else if (obj is Component c)
+            {
+                if (c is MonoBehaviour mb) Disable(mb);
+                c.destroyed = true;
+                c.go.components.Remove(c);
             }
             compact = true;
         }
 
         static void DestroyTree(GameObject go)
         {
-            foreach (var c in go.components.ToArray())
-            {
-                if (c is MonoBehaviour mb && !mb.destroyed)
-                {
-                    StopCoroutines(mb, null);
-                    if (mb.awoken && mb.Msgs.OnDestroy != null) Messages.Call0(mb, mb.Msgs.OnDestroy);
-                    CancelInvokes(mb, null);
-                }
-            }
-            foreach (var ch in go.tr.children.ToArray()) if (!ch.go.destroyed) DestroyTree(ch.go);
+            foreach (var ch in go.tr.children) DestroyTree(ch.go);
             foreach (var c in go.components) c.destroyed = true;
             go.destroyed = true;
         }
 
         // ---------------------------------------------------------------- invoke
-        internal static void AddInvoke(MonoBehaviour mb, string method, float delay, float repeat)
+        internal static void AddInvoke(MonoBehaviour mb, string method, float delay)
         {
             if (mb.destroyed) return;
-            invokes.Add(new InvokeEntry { target = mb, method = method, time = timeD + Math.Max(0f, delay), repeat = repeat, seq = ++invokeSeq });
+            invokes.Add(new InvokeEntry { target = mb, method = method, time = timeD + Math.Max(0f, delay) });
         }
-        internal static void CancelInvokes(MonoBehaviour mb, string method) =>
-            invokes.RemoveAll(e => e.target == (object)mb && (method == null || e.method == method));
-        internal static bool IsInvoking(MonoBehaviour mb, string method) =>
-            invokes.Any(e => e.target == (object)mb && (method == null || e.method == method));
+
+        static bool Due(InvokeEntry e) => e.time <= timeD + 1e-7;
 
         static void RunInvokes()
         {
-            var due = invokes.Where(e => e.time <= timeD + 1e-7).OrderBy(e => e.time).ThenBy(e => e.seq).ToList();
+            // by time, then in the order they were asked for (OrderBy is stable)
+            var due = invokes.Where(Due).OrderBy(e => e.time).ToList();
             if (due.Count == 0) return;
-            foreach (var e in due)
-            {
-                if (e.repeat > 0f) e.time += e.repeat; else invokes.Remove(e);
-            }
+            invokes.RemoveAll(Due);
             foreach (var e in due)
             {
                 if (e.target.destroyed) continue;
-                if (e.repeat <= 0f || invokes.Contains(e))
-                {
-                    var m = Messages.Find(e.target.GetType(), e.method, false);
-                    if (m == null || m.GetParameters().Length != 0)
-                        Debug.LogError($"Trying to Invoke method: {e.target.GetType().Name}.{e.method} couldn't be called.");
-                    else Messages.Call0(e.target, m);
-                }
+                var m = Messages.Find(e.target.GetType(), e.method, false);
+                if (m == null || m.GetParameters().Length != 0)
+                    Debug.LogError($"Trying to Invoke method: {e.target.GetType().Name}.{e.method} couldn't be called.");
+                else Messages.Call0(e.target, m);
             }
         }
 
@@ -260,21 +221,13 @@ namespace UnityEngine
                 if (!co.routine.MoveNext()) { co.done = true; return; }
             }
             catch (Exception e) { co.done = true; Report(e); return; }
-            co.waitFor = null;
-            co.resumeTime = 0;
             co.resumeFrame = frame + 1;
-            switch (co.routine.Current)
-            {
-                case WaitForSeconds w: co.resumeTime = timeD + w.seconds; co.resumeFrame = 0; break;
-                case Coroutine c: co.waitFor = c; break;
-                case IEnumerator nested: co.waitFor = StartCoroutine(co.owner, nested); break;
-            }
         }
 
-        internal static void StopCoroutines(MonoBehaviour mb, IEnumerator routine)
+        internal static void StopCoroutines(MonoBehaviour mb)
         {
             foreach (var co in coroutines)
-                if (co.owner == (object)mb && (routine == null || co.routine == routine)) co.done = true;
+                if (co.owner == (object)mb) co.done = true;
         }
 
         static void RunCoroutines()
@@ -285,7 +238,7 @@ namespace UnityEngine
                 var co = coroutines[i];
                 if (co.done) continue;
                 if (co.owner.destroyed) { co.done = true; continue; }
-                if (co.resumeFrame > frame || timeD + 1e-7 < co.resumeTime || (co.waitFor != null && !co.waitFor.done)) continue;
+                if (co.resumeFrame > frame) continue;
                 Advance(co);
             }
         }
@@ -305,7 +258,7 @@ namespace UnityEngine
                     if (mb.awoken && mb.enabledFlag && mb.go.activeInHierarchy)
                     {
                         mb.started = true;
-                        if (mb.Msgs.Start != null) Messages.Call0(mb, mb.Msgs.Start);
+                        Messages.Call0(mb, mb.Msgs.Start);
                     }
                     else keep.Add(mb);
                 }
@@ -332,24 +285,18 @@ namespace UnityEngine
         public static void Step(float dt = 0.02f)
         {
             frame++;
-            Time.frameCount = frame;
-            float scaled = dt * Time.timeScale;
-            timeD += scaled;
-            Time.time = (float)timeD;
-            Time.deltaTime = scaled;
-            Time.fixedDeltaTime = scaled;
-            Time.unscaledDeltaTime = dt;
-            Time.unscaledTime += dt;
+            timeD += dt;
+            Time.deltaTime = dt;
             Input.BeginFrame();
 
             SendMouseEvents();
             RunStarts();
             RunPhase(Phase.Fixed);
-            Physics2D.Simulate(scaled);
+            Physics2D.Simulate(dt);
             RunPhase(Phase.Update);
             RunInvokes();
             RunCoroutines();
-            Animator.TickAll(scaled);
+            Animator.TickAll(dt);
             RunPhase(Phase.Late);
             EndOfFrame();
         }
@@ -362,12 +309,6 @@ namespace UnityEngine
 
         static void EndOfFrame()
         {
-            if (delayedDestroy.Count > 0)
-            {
-                var due = delayedDestroy.Where(d => d.time <= timeD + 1e-7).ToList();
-                delayedDestroy.RemoveAll(d => d.time <= timeD + 1e-7);
-                foreach (var d in due) if (!Object.IsNull(d.obj)) DestroyAtEndOfFrame(d.obj);
-            }
             for (int guard = 0; pendingDestroy.Count > 0 && guard < 100; guard++)
             {
                 var list = pendingDestroy.ToList();
@@ -403,7 +344,7 @@ namespace UnityEngine
                 return;
             }
             foreach (var root in objects.Where(o => !o.destroyed && o.tr.parentT == null && !o.persistent).ToList())
-                if (!root.destroyed) DestroyNow(root);
+                DestroyNow(root);
             Compact();
             SceneManager.activeName = name;
             using (DeferAwake()) build();
@@ -417,11 +358,11 @@ namespace UnityEngine
                 o.destroyed = true;
             }
             objects.Clear(); behaviours.Clear(); unstarted.Clear(); colliders.Clear(); bodies.Clear(); animators.Clear(); cameras.Clear();
-            invokes.Clear(); coroutines.Clear(); pendingDestroy.Clear(); delayedDestroy.Clear(); deferred.Clear();
+            invokes.Clear(); coroutines.Clear(); pendingDestroy.Clear(); deferred.Clear();
             deferDepth = 0; startCheck = false; compact = false;
-            lastHit = downHit = null;
+            lastHit = null;
             frame = 0; timeD = 0;
-            Time.Reset();
+            Time.deltaTime = 0f;
             Input.Reset();
             Physics2D.Reset();
             SceneManager.activeName = "";
@@ -463,31 +404,15 @@ namespace UnityEngine
             if (!Object.IsNull(c) && c.go.activeInHierarchy) Messages.Send(c.go, msg, null);
         }
 
+        // The game's scripts take only OnMouseDown, OnMouseEnter and OnMouseExit.
         static void SendMouseEvents()
         {
             var hit = HitTest(Input.mousePosition);
-            if (Input.GetMouseButtonDown(0))
-            {
-                downHit = hit;
-                Send(hit, "OnMouseDown");
-            }
-            if (Input.GetMouseButtonUp(0))
-            {
-                if (downHit != null)
-                {
-                    if (hit == downHit) Send(downHit, "OnMouseUpAsButton");
-                    Send(downHit, "OnMouseUp");
-                }
-                downHit = null;
-            }
-            else if (Input.GetMouseButton(0) && downHit != null) Send(downHit, "OnMouseDrag");
-
-            if (hit == lastHit && hit != null) Send(hit, "OnMouseOver");
-            else if (hit != lastHit)
+            if (Input.GetMouseButtonDown(0)) Send(hit, "OnMouseDown");
+            if (hit != lastHit)
             {
                 Send(lastHit, "OnMouseExit");
                 Send(hit, "OnMouseEnter");
-                Send(hit, "OnMouseOver");
             }
             lastHit = hit;
         }

@@ -13,7 +13,6 @@ namespace UnityEngine
     public class Sprite : Object
     {
         Vector2 size = new Vector2(0.4f, 0.4f);
-        public float pixelsPerUnit => 100f;
         public Bounds bounds => new Bounds(Vector3.zero, new Vector3(size.x, size.y, 0f));
         // Blank placeholder sprite of the given world size (pixelsPerUnit folded in).
         public static Sprite Create(string name, float width = 0.4f, float height = 0.4f) =>
@@ -22,45 +21,40 @@ namespace UnityEngine
 
     public class Material : Object
     {
-        public Material() { name = "Default-Material"; }
-        public Material(Material source) { name = source.RawName; color = source.color; }
         public Color color { get; set; } = Color.white;
     }
 
     public class Renderer : Component
     {
-        Material shared;
+        Material mat;   // a clone shares its original's until its own is made
         bool own;
         public bool enabled { get; set; } = true;
-        public bool isVisible => enabled && !destroyed && go.activeInHierarchy;
         public string sortingLayerName { get; set; } = "Default";
         public int sortingOrder { get; set; }
-        public Material sharedMaterial { get => shared ??= new Material(); set { shared = value; own = false; } }
         // A per-renderer copy, made on first use.
         public Material material
         {
             get
             {
-                if (!own) { shared = new Material(sharedMaterial) { name = sharedMaterial.RawName + " (Instance)" }; own = true; }
-                return shared;
+                if (!own) { mat = new Material { color = mat?.color ?? Color.white }; own = true; }
+                return mat;
             }
-            set { shared = value; own = true; }
         }
         public virtual Bounds bounds => new Bounds(transform.position, Vector3.zero);
 
-        internal override void CopyState(Component src, Dictionary<Object, Object> map)
+        internal override void CopyState(Component src)
         {
             var o = (Renderer)src;
             enabled = o.enabled; sortingLayerName = o.sortingLayerName; sortingOrder = o.sortingOrder;
-            shared = o.shared; own = false;
+            mat = o.mat; own = false;
         }
 
-        // World AABB of a local rectangle (centre c, size s) under the transform.
-        internal static Bounds WorldBox(Transform t, Vector3 c, Vector2 s)
+        // World AABB of a local rectangle of size s centred on the transform.
+        internal static Bounds WorldBox(Transform t, Vector2 s)
         {
             var sc = t.lossyScale;
             var rot = t.rotation;
-            var center = t.position + rot * Vector3.Scale(sc, c);
+            var center = t.position;
             float hx = Math.Abs(s.x * sc.x) * 0.5f, hy = Math.Abs(s.y * sc.y) * 0.5f;
             if (rot == Quaternion.identity) return new Bounds(center, new Vector3(hx * 2f, hy * 2f, 0f));
             var ax = rot * new Vector3(hx, 0, 0); var ay = rot * new Vector3(0, hy, 0);
@@ -72,22 +66,12 @@ namespace UnityEngine
     {
         public Sprite sprite { get; set; }
         public Color color { get; set; } = Color.white;
-        public bool flipX { get; set; }
-        public bool flipY { get; set; }
-        public override Bounds bounds
+        public override Bounds bounds => Object.IsNull(sprite) ? base.bounds : WorldBox(transform, sprite.bounds.size);
+        internal override void CopyState(Component src)
         {
-            get
-            {
-                if (Object.IsNull(sprite)) return new Bounds(transform.position, Vector3.zero);
-                var b = sprite.bounds;
-                return WorldBox(transform, b.center, b.size);
-            }
-        }
-        internal override void CopyState(Component src, Dictionary<Object, Object> map)
-        {
-            base.CopyState(src, map);
+            base.CopyState(src);
             var o = (SpriteRenderer)src;
-            sprite = o.sprite; color = o.color; flipX = o.flipX; flipY = o.flipY;
+            sprite = o.sprite; color = o.color;
         }
     }
 
@@ -114,9 +98,6 @@ namespace UnityEngine
         public TextAnchor anchor { get; set; } = TextAnchor.UpperLeft;
         public TextAlignment alignment { get; set; } = TextAlignment.Left;
         public Color color { get; set; } = Color.white;
-        public float lineSpacing { get; set; } = 1f;
-        public float tabSize { get; set; } = 4f;
-        public float offsetZ { get; set; }
 
         // width = longest visible line × 0.5 × unit × scale.x, height = lines × unit × scale.y, unit = characterSize × fontSize(13 if 0) / 10.
         internal Bounds Bounds()
@@ -135,33 +116,25 @@ namespace UnityEngine
             return new Bounds(new Vector3(cx, cy, p.z), new Vector3(w, h, 0f));
         }
 
-        internal override void CopyState(Component src, Dictionary<Object, Object> map)
+        internal override void CopyState(Component src)
         {
             var o = (TextMesh)src;
             text = o.text; richText = o.richText; characterSize = o.characterSize; fontSize = o.fontSize; fontStyle = o.fontStyle;
-            anchor = o.anchor; alignment = o.alignment; color = o.color; lineSpacing = o.lineSpacing; tabSize = o.tabSize; offsetZ = o.offsetZ;
+            anchor = o.anchor; alignment = o.alignment; color = o.color;
         }
     }
 
     public class Camera : Behaviour
     {
-        float? aspectSet;
-        public bool orthographic { get; set; } = true;
+        public bool orthographic { get; set; } = true;   // set by the host; every camera maps orthographically
         public float orthographicSize { get; set; } = 5f;
-        public float aspect { get => aspectSet ?? Screen.width / (float)Screen.height; set => aspectSet = value; }
-        public void ResetAspect() => aspectSet = null;
+        public float aspect => Screen.width / (float)Screen.height;
         public float depth { get; set; }
         public int cullingMask { get; set; } = -1;
         public int eventMask { get; set; } = -1;
-        public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
-        public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
-        public int pixelWidth => Screen.width;
-        public int pixelHeight => Screen.height;
 
         public static Camera main => PlayerLoop.cameras.FirstOrDefault(c => c.isActiveAndEnabled && c.go.tag == "MainCamera");
         public static Camera[] allCameras => PlayerLoop.cameras.Where(c => c.isActiveAndEnabled).ToArray();
-        public static int allCamerasCount => allCameras.Length;
 
         // Orthographic mapping: screen (0,0) bottom-left .. (width,height) top-right; z is the distance along the view.
         public Vector3 ScreenToWorldPoint(Vector3 s)
@@ -177,12 +150,12 @@ namespace UnityEngine
                                (l.y / orthographicSize + 1f) * 0.5f * Screen.height, l.z);
         }
 
-        internal override void CopyState(Component src, Dictionary<Object, Object> map)
+        internal override void CopyState(Component src)
         {
-            base.CopyState(src, map);
+            base.CopyState(src);
             var o = (Camera)src;
-            aspectSet = o.aspectSet; orthographic = o.orthographic; orthographicSize = o.orthographicSize; depth = o.depth;
-            cullingMask = o.cullingMask; eventMask = o.eventMask; nearClipPlane = o.nearClipPlane; farClipPlane = o.farClipPlane; backgroundColor = o.backgroundColor;
+            orthographic = o.orthographic; orthographicSize = o.orthographicSize; depth = o.depth;
+            cullingMask = o.cullingMask; eventMask = o.eventMask;
         }
     }
 }

@@ -8,8 +8,6 @@ namespace UnityEngine.SceneManagement
     {
         internal Scene(string n) { name = n; }
         public string name { get; }
-        public bool isLoaded => !string.IsNullOrEmpty(name);
-        public bool IsValid() => isLoaded;
     }
 
     public static class SceneManager

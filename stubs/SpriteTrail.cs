@@ -24,7 +24,7 @@ namespace Trail2D
             var copy = img.AddComponent<SpriteRenderer>();
             if (sr != null)
             {
-                copy.sprite = sr.sprite; copy.color = sr.color; copy.flipX = sr.flipX; copy.flipY = sr.flipY;
+                copy.sprite = sr.sprite; copy.color = sr.color;
                 copy.sortingLayerName = sr.sortingLayerName; copy.sortingOrder = sr.sortingOrder;
             }
             img.AddComponent<AfterimageFade>();
@@ -42,11 +42,11 @@ namespace Trail2D
     {
         const float Life = 0.5f;
         float born, alpha;
-        void Awake() { born = Time.time; alpha = GetComponent<SpriteRenderer>().color.a; }
+        SpriteRenderer sr;
+        void Awake() { born = Time.time; sr = GetComponent<SpriteRenderer>(); alpha = sr.color.a; }
         void Update()
         {
             float t = (Time.time - born) / Life;
-            var sr = GetComponent<SpriteRenderer>();
             var c = sr.color; c.a = alpha * Mathf.Clamp01(1f - t); sr.color = c;
             if (t >= 1f) Destroy(gameObject);
         }

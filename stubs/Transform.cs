@@ -1,13 +1,9 @@
 // Stand-in for Unity's Transform (UnityEngine): not Unity, only what the game's scripts call.
-using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum Space { World = 0, Self = 1 }
-
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal Transform parentT;
         internal readonly List<Transform> children = new List<Transform>();
@@ -27,7 +23,6 @@ namespace UnityEngine
         public Vector3 localPosition { get => lp; set { lp = value; Changed(); } }
         public Quaternion localRotation { get => lr; set { lr = value; Changed(); } }
         public Vector3 localScale { get => ls; set { ls = value; Changed(); } }
-        public Vector3 localEulerAngles { get => lr.eulerAngles; set { lr = Quaternion.Euler(value); Changed(); } }
 
         public Vector3 position
         {
@@ -41,9 +36,6 @@ namespace UnityEngine
         }
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 lossyScale => parentT == null ? ls : Vector3.Scale(parentT.lossyScale, ls);
-        public Vector3 right => rotation * Vector3.right;
-        public Vector3 up => rotation * Vector3.up;
-        public Vector3 forward => rotation * Vector3.forward;
 
         public Vector3 TransformPoint(Vector3 p)
         {
@@ -56,12 +48,11 @@ namespace UnityEngine
             var v = Quaternion.Inverse(lr) * (local - lp);
             return new Vector3(Div(v.x, ls.x), Div(v.y, ls.y), Div(v.z, ls.z));
         }
-        public Vector3 TransformDirection(Vector3 d) => rotation * d;
         static float Div(float a, float b) => b == 0f ? 0f : a / b;
 
-        public Transform parent { get => parentT; set => SetParent(value, true); }
-        public void SetParent(Transform p) => SetParent(p, true);
-        public void SetParent(Transform p, bool worldPositionStays)
+        // The setter keeps the world pose, as Unity's does.
+        public Transform parent { get => parentT; set => SetParent(value); }
+        void SetParent(Transform p)
         {
             if (p == parentT) return;
             for (var t = p; t != null; t = t.parentT)
@@ -72,13 +63,10 @@ namespace UnityEngine
             parentT?.children.Remove(this);
             parentT = p;
             p?.children.Add(this);
-            if (worldPositionStays)
-            {
-                lp = p == null ? wp : p.InverseTransformPoint(wp);
-                lr = p == null ? wr : Quaternion.Inverse(p.rotation) * wr;
-                var ps = p == null ? Vector3.one : p.lossyScale;
-                ls = new Vector3(Div(wsc.x, ps.x), Div(wsc.y, ps.y), Div(wsc.z, ps.z));
-            }
+            lp = p == null ? wp : p.InverseTransformPoint(wp);
+            lr = p == null ? wr : Quaternion.Inverse(p.rotation) * wr;
+            var ps = p == null ? Vector3.one : p.lossyScale;
+            ls = new Vector3(Div(wsc.x, ps.x), Div(wsc.y, ps.y), Div(wsc.z, ps.z));
             Changed();
             bool now = go.activeInHierarchy;
             if (was != now) { if (now) PlayerLoop.Activate(go); else PlayerLoop.Deactivate(go); }
@@ -87,38 +75,11 @@ namespace UnityEngine
         internal void SetLocal(Vector3 p, Quaternion r, Vector3 s) { lp = p; lr = r; ls = s; changed = true; }
 
         public Transform root { get { var t = this; while (t.parentT != null) t = t.parentT; return t; } }
-        public int childCount => children.Count;
         public Transform GetChild(int index)
         {
             if (index < 0 || index >= children.Count) throw new UnityException("Transform child out of bounds");
             return children[index];
         }
-        public Transform Find(string n)
-        {
-            Transform cur = this;
-            foreach (var part in n.Split('/'))
-            {
-                Transform next = null;
-                foreach (var c in cur.children) if (c.go.RawName == part) { next = c; break; }
-                if (next == null) return null;
-                cur = next;
-            }
-            return cur;
-        }
-        public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parentT) if (t == p) return true; return false; }
-        public int GetSiblingIndex() => parentT == null ? 0 : parentT.children.IndexOf(this);
-        public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
-
-        public void Translate(Vector3 t) => Translate(t, Space.Self);
-        public void Translate(Vector3 t, Space relativeTo) => position += relativeTo == Space.Self ? rotation * t : t;
-        public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z));
-        public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
-        public void Rotate(Vector3 eulers, Space relativeTo)
-        {
-            var q = Quaternion.Euler(eulers);
-            if (relativeTo == Space.Self) localRotation = lr * q; else rotation = q * rotation;
-        }
-        public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
         public void RotateAround(Vector3 point, Vector3 axis, float angle)
         {
             var q = Quaternion.AngleAxis(angle, axis);
