@@ -27,13 +27,10 @@ public class GameSession
     /// <summary>
     /// Starts a fresh play: everything from an earlier session in this process is gone (engine
     /// state, and the game's statics back to their initial values, as a domain reload does).
-    /// dataDir null keeps the engine's default save folder.
+    /// dataDir null keeps the engine's default save folder; scene is one of SceneNames.
     /// </summary>
     public static GameSession Start(string dataDir, int? seed = null, string scene = "main_menu")
     {
-        if (!Scenes.Names.Contains(scene))
-            throw new ArgumentException("unknown scene '" + scene + "' (scenes: " + string.Join(", ", Scenes.Names) + ")");
-
         PlayerLoop.Reset();
         DomainReload.ResetStatics(typeof(sc01_control_class).Assembly);
         if (dataDir != null) Application.SetPersistentDataPath(dataDir);
@@ -43,10 +40,7 @@ public class GameSession
         Persistent.Build();
         PlayerLoop.LoadSceneNow(scene);
         for (int i = 0; i < WarmUpFrames; i++) PlayerLoop.Step();
-
-        var session = new GameSession();
-        if (Application.quitRequested) session.End();
-        return session;
+        return new GameSession();
     }
 
     /// <summary>Runs one command line; returns what it prints ("" when nothing).</summary>
@@ -199,15 +193,7 @@ public class GameSession
     /// <summary>The camera that renders a layer: the highest-depth active camera whose culling mask has it.</summary>
     static Camera CameraForLayer(int layer)
     {
-        Camera best = null;
-        foreach (GameObject go in PlayerLoop.AllGameObjects)
-        {
-            if (!go.activeInHierarchy) continue;
-            Camera cam = go.GetComponent<Camera>();
-            if (cam == null || !cam.enabled || (cam.cullingMask & (1 << layer)) == 0) continue;
-            if (best == null || cam.depth > best.depth) best = cam;
-        }
-        return best;
+        return Camera.allCameras.Where(c => (c.cullingMask & (1 << layer)) != 0).OrderByDescending(c => c.depth).FirstOrDefault();
     }
 
     /// <summary>Mouse to a screen point, press button 0, release: the engine's hit test decides who gets it.</summary>

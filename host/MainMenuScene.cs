@@ -14,11 +14,10 @@ using UnityEngine;
 static class MainMenuScene
 {
     const float W = 2.2f, H = 0.55f;
-    public const float LeftX = -2.6f, RightX = 2.6f;
+    const float LeftX = -2.6f, RightX = 2.6f;
 
-    /// <summary>Y of each left button slot: Normal, Hard, Move, More/Less.</summary>
-    public static readonly float[] LeftY = { 1.8f, 1.1f, 0.4f, -0.3f };
-    static readonly float[] RightY = { 1.8f, 1.1f, 0.4f, -0.3f, -1.0f, -1.7f };
+    /// <summary>Y of each button row, top down (the left column uses the first four).</summary>
+    static readonly float[] RowY = { 1.8f, 1.1f, 0.4f, -0.3f, -1.0f, -1.7f };
 
     public static void Build()
     {
@@ -30,10 +29,10 @@ static class MainMenuScene
 
         BuildDifficultSubMenu();
 
-        Button<btn_normal_control>("btn_normal_mm", LeftX, LeftY[0]);
-        Button<btn_hard_control>("btn_hard_mm", LeftX, LeftY[1]);
-        Button<btn_move_control>("btn_move_mm", LeftX, LeftY[2]);
-        GameObject moreLess = Button<btn_moreless_control>("btn_moreless_mm", LeftX, LeftY[3]);
+        Button<btn_normal_control>("btn_normal_mm", LeftX, RowY[0]);
+        Button<btn_hard_control>("btn_hard_mm", LeftX, RowY[1]);
+        Button<btn_move_control>("btn_move_mm", LeftX, RowY[2]);
+        GameObject moreLess = Button<btn_moreless_control>("btn_moreless_mm", LeftX, RowY[3]);
         Animator moreLessAnim = Make.Animator(moreLess);
         Make.Clip(moreLessAnim, "F_start_change_title",
             0.05f, "On1_5_DisappearTitle", 0.10f, "On2_5_DisappearTitle", 0.15f, "On3_5_DisappearTitle",
@@ -41,12 +40,12 @@ static class MainMenuScene
             0.30f, "On1_5_AppearTitle", 0.35f, "On2_5_AppearTitle", 0.40f, "On3_5_AppearTitle",
             0.45f, "On4_5_AppearTitle", 0.50f, "On5_5_AppearTitle");
 
-        GameObject profile = PlainButton("btn_profile_mm", RightY[0], "Profile");
-        GameObject options = Button<btn_options_control>("btn_options_mm", RightX, RightY[1]);
-        GameObject credits = PlainButton("btn_credits_mm", RightY[2], "Credits");
-        GameObject achievement = PlainButton("btn_achievement_mm", RightY[3], "Achievements");
-        GameObject difficult = Button<btn_difficult_control>("btn_difficult_mm", RightX, RightY[4]);
-        GameObject exit = Button<btn_exit_control>("btn_exit_mm", RightX, RightY[5]);
+        GameObject profile = PlainButton("btn_profile_mm", RowY[0], "Profile");
+        GameObject options = Button<btn_options_control>("btn_options_mm", RightX, RowY[1]);
+        GameObject credits = PlainButton("btn_credits_mm", RowY[2], "Credits");
+        GameObject achievement = PlainButton("btn_achievement_mm", RowY[3], "Achievements");
+        GameObject difficult = Button<btn_difficult_control>("btn_difficult_mm", RightX, RowY[4]);
+        GameObject exit = Button<btn_exit_control>("btn_exit_mm", RightX, RowY[5]);
 
         MainMenuGlobClass.PBtnProfileObj = profile;
         MainMenuGlobClass.PBtnOptionsObj = options;

@@ -78,7 +78,7 @@ static class Persistent
     {
         GameObject text = Make.Go("title_text_effect", 0f, 0f, 20f, null, false);
         text.layer = Layers.Interface;
-        Make.Text(text).richText = true;
+        Make.Text(text);
         text.GetComponent<MeshRenderer>().sortingLayerName = "Interface";
         Keep(text);
         ManagerDialog.PTextStringEffectObj = text;

@@ -13,22 +13,22 @@ public static class Program
         string scene = "main_menu";
         string data = null;
         int? seed = null;
-        for (int i = 0; i < args.Length; i++)
+        for (int i = 0; i < args.Length; i += 2)
         {
-            string value = i + 1 < args.Length ? args[i + 1] : null;
+            if (i + 1 == args.Length) return Usage(args[i] + " needs a value");
+            string value = args[i + 1];
             switch (args[i])
             {
-                case "--scene": scene = value; i++; break;
-                case "--data": data = value; i++; break;
+                case "--scene": scene = value; break;
+                case "--data": data = value; break;
                 case "--seed":
                     int n;
-                    if (value == null || !int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out n))
+                    if (!int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out n))
                         return Usage("--seed needs a number");
-                    seed = n; i++;
+                    seed = n;
                     break;
                 default: return Usage("unknown option '" + args[i] + "'");
             }
-            if (value == null) return Usage(args[i] + " needs a value");
         }
         if (!GameSession.SceneNames.Contains(scene))
             return Usage("unknown scene '" + scene + "' (scenes: " + string.Join(", ", GameSession.SceneNames) + ")");

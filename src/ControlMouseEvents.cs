@@ -28,13 +28,13 @@ public static class ControlMouseEvents
 	{
 		switch (typeLock) {
 			case En_typeLockMouse.full:
-				foreach (Camera cam in GetCameras()) {
+				foreach (Camera cam in Camera.allCameras) {
 					MaskCamera(cam, SetCamerasFull);
 				}
 				break;
 
 			case En_typeLockMouse.all_but_opt_menu:
-				foreach (Camera cam in GetCameras()) {
+				foreach (Camera cam in Camera.allCameras) {
 					if (cam != ManagerGlobaLFunc.PMenuCamera) {
 						MaskCamera(cam, SetCamerasAllButOptMenu);
 					}
@@ -74,25 +74,8 @@ public static class ControlMouseEvents
 	}
 
 	//-----------------------------------------------------------------------
-	/// <summary>
-	/// Every camera: the enabled ones plus the persistent menu and interface cameras, which may
-	/// be switched off at the moment of the lock.
-	/// </summary>
-	private static List<Camera> GetCameras()
-	{
-		List<Camera> listCameras = new List<Camera>(Camera.allCameras);
-		if (ManagerGlobaLFunc.PMenuCamera != null && !listCameras.Contains(ManagerGlobaLFunc.PMenuCamera)) {
-			listCameras.Add(ManagerGlobaLFunc.PMenuCamera);
-		}
-		if (ManagerGlobaLFunc.PInterfaceCamera != null && !listCameras.Contains(ManagerGlobaLFunc.PInterfaceCamera)) {
-			listCameras.Add(ManagerGlobaLFunc.PInterfaceCamera);
-		}
-		return listCameras;
-	}
-
 	private static void MaskCamera(Camera cam, HashSet<Camera> setLock)
 	{
-		if (cam == null) { return; }
 		if (!DictCameraMask.ContainsKey(cam)) {
 			DictCameraMask[cam] = cam.eventMask;
 		}

@@ -1,12 +1,8 @@
 /// <summary>
 /// One inventory entry of StructThrowScenes.ListInvObjSave (XML element InvObject). The game keeps
-/// no inventory, so the entry carries no data; XmlSerializer needs the public parameterless
-/// constructor.
+/// no inventory, so the entry carries no data.
 /// </summary>
 [System.Serializable]
 public class InvObjSaveClass
 {
-	public InvObjSaveClass ()
-	{
-	}
 }

@@ -30,7 +30,6 @@ public static class MainMenuGlobClass
 	/// </summary>
 	public static List<GameObject> ListOptions = new List<GameObject>();
 
-	public static GameObject PBtnMoreLessObj;
 	public static GameObject PBtnExitObj;
 	public static GameObject PBtnProfileObj;
 	public static GameObject PBtnOptionsObj;
@@ -44,9 +43,11 @@ public static class MainMenuGlobClass
 	public static Animator PAnimatorBtnCreditsObj;
 
 	//-----------------------------------------------------------------------
+	/// <summary>
+	/// The More/Less button registers here; nothing asks for it back, so it is not kept.
+	/// </summary>
 	public static void SetReferenceBtnMoreLessObj(GameObject obj)
 	{
-		PBtnMoreLessObj = obj;
 	}
 
 	/// <summary>
@@ -63,20 +64,14 @@ public static class MainMenuGlobClass
 
 		switch (typeSubMenu) {
 			case En_typeSubMenu.options:
-				if (PSubMenuOptionsObj != null) {
-					PSubMenuOptionsObj.SetActive(true);
-				}
+				PSubMenuOptionsObj.SetActive(true);
 				foreach (GameObject obj in ListOptions) {
-					if (obj != null) {
-						obj.SetActive(true);
-					}
+					obj.SetActive(true);
 				}
 				break;
 
 			case En_typeSubMenu.difficult:
-				if (PSubMenuDifficultObj != null) {
-					PSubMenuDifficultObj.SetActive(true);
-				}
+				PSubMenuDifficultObj.SetActive(true);
 				break;
 		}
 		CurOpenSubMenu = typeSubMenu;
@@ -86,14 +81,8 @@ public static class MainMenuGlobClass
 	{
 		switch (typeSubMenu) {
 			case En_typeSubMenu.options:
-				if (PSubMenuOptionsObj != null) {
-					PSubMenuOptionsObj.SetActive(false);
-				}
-				foreach (GameObject obj in ListOptions) {
-					if (obj != null) {
-						obj.SetActive(false);
-					}
-				}
+				// The option controls go with their root.
+				PSubMenuOptionsObj.SetActive(false);
 				ControlMouseEvents.UnLockMouseEvent(ControlMouseEvents.En_typeLockMouse.all_but_opt_menu);
 				ControlMouseEvents.UnLockMouseEvent(ControlMouseEvents.En_typeLockMouse.singleObj, ManagerGlobaLFunc.ObjBtnMap);
 				ControlMouseEvents.UnLockMouseEvent(ControlMouseEvents.En_typeLockMouse.singleObj, ManagerGlobaLFunc.ObjBtnDiary);
@@ -104,9 +93,7 @@ public static class MainMenuGlobClass
 				break;
 
 			case En_typeSubMenu.difficult:
-				if (PSubMenuDifficultObj != null) {
-					PSubMenuDifficultObj.SetActive(false);
-				}
+				PSubMenuDifficultObj.SetActive(false);
 				break;
 		}
 	}

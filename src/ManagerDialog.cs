@@ -4,7 +4,8 @@ using UnityEngine;
 /// Texts shown over the scenes: the end-of-minigame celebration with its caption, the rejection
 /// line, and the title tooltip with its sweep (eff_begunok_class) and frame
 /// (frame_title_effect_class), which register themselves here. Texts are tags of the notes file
-/// (attribute "text"). Timed parts run in UpdateDialog, called each frame by ManagerGlobaLFunc.
+/// (attribute "text"). The rejection line is hidden in UpdateDialog, called each frame by
+/// ManagerGlobaLFunc.
 /// </summary>
 public static class ManagerDialog
 {
@@ -19,8 +20,7 @@ public static class ManagerDialog
 	private const float def_rejection_z = 20f;
 
 	/// <summary>
-	/// Text object of the tooltip title (TextMesh, MeshRenderer); made on first use when the scene
-	/// set-up gave none.
+	/// Text object of the tooltip title (TextMesh, MeshRenderer), given by the scene set-up.
 	/// </summary>
 	public static GameObject PTextStringEffectObj;
 	/// <summary>
@@ -30,9 +30,6 @@ public static class ManagerDialog
 
 	private static GameObject PBegunokEffectObj;
 	private static GameObject PFrameEffectTitleObj;
-	// Unscaled holder of the title text and the sweep; it follows the frame.
-	private static GameObject PTitleRootObj;
-	private static bool bTitleShown;
 
 	private static GameObject PRejectionTextObj;
 	private static float fTimeRejectionEnd;
@@ -56,20 +53,12 @@ public static class ManagerDialog
 	public static void ShowEndOfMinigameWithEffect(GameObject objSender, string xmlTag, Vector3 pos)
 	{
 		GameObject prefab = Resources.Load<GameObject>(def_end_of_minigame_prefab);
-		if (prefab != null) {
-			GameObject objEffect = (GameObject)Object.Instantiate(prefab, pos, Quaternion.identity);
-			objEffect.SetActive(true);
-		}
-		else {
-			Debug.Log("ManagerDialog: no prefab " + def_end_of_minigame_prefab);
-		}
+		GameObject objEffect = (GameObject)Object.Instantiate(prefab, pos, Quaternion.identity);
+		objEffect.SetActive(true);
 
-		string text = GetNotesText(xmlTag);
-		if (!string.IsNullOrEmpty(text)) {
-			GameObject objText = MakeTextObj("end_of_minigame_title", 0.15f, 48);
-			objText.transform.position = pos;
-			objText.GetComponent<TextMesh>().text = text;
-		}
+		GameObject objText = MakeTextObj("end_of_minigame_title", 0.15f, 48);
+		objText.transform.position = pos;
+		objText.GetComponent<TextMesh>().text = GetNotesText(xmlTag);
 	}
 
 	/// <summary>
@@ -77,82 +66,53 @@ public static class ManagerDialog
 	/// </summary>
 	public static void OpenRejection(string tag, float seconds)
 	{
-		string text = GetNotesText(tag);
-		if (string.IsNullOrEmpty(text)) { return; }
-		// The hiding runs in the manager's Update.
-		ManagerGlobaLFunc tmpManager = ManagerGlobaLFunc.Instance;
-
 		if (PRejectionTextObj == null) {
 			PRejectionTextObj = MakeTextObj("rejection_text", 0.1f, 28);
 			Object.DontDestroyOnLoad(PRejectionTextObj);
 		}
-		Vector3 pos = new Vector3(0f, -2.5f, def_rejection_z);
 		Camera cam = Camera.main;
-		if (cam != null) {
-			pos.x = cam.transform.position.x;
-			pos.y = cam.transform.position.y - cam.orthographicSize * 0.7f;
-		}
-		PRejectionTextObj.transform.position = pos;
-		PRejectionTextObj.GetComponent<TextMesh>().text = text;
+		Vector3 posCam = cam.transform.position;
+		PRejectionTextObj.transform.position = new Vector3(posCam.x, posCam.y - cam.orthographicSize * 0.7f, def_rejection_z);
+		PRejectionTextObj.GetComponent<TextMesh>().text = GetNotesText(tag);
 		PRejectionTextObj.SetActive(true);
 		fTimeRejectionEnd = Time.time + seconds;
 	}
 
 	/// <summary>
-	/// Shows the title tooltip at worldPos: the title is `text`, or the notes text of xmlTag when
-	/// text is empty. The frame is shown, and the sweep runs over the title, which it reveals; the
-	/// title is drawn on sorting layer sortingLayer.
+	/// Shows the title tooltip at worldPos: the notes text of xmlTag (text is empty in every call)
+	/// in the frame, revealed by the sweep running over it, drawn on sorting layer sortingLayer.
+	/// Title and sweep ride on the frame, which follows the cursor.
 	/// </summary>
 	public static void ShowTitleWithEffect(string text, string xmlTag, Vector3 worldPos, string sortingLayer)
 	{
-		ManagerGlobaLFunc tmpManager = ManagerGlobaLFunc.Instance;
-
-		string title = !string.IsNullOrEmpty(text) ? text : GetNotesText(xmlTag);
+		string title = GetNotesText(xmlTag);
 		BufTitleWithEffect = title;
 
-		Vector3 posTitle = worldPos;
-		posTitle.y += def_title_frame_offset_y;
-		if (PFrameEffectTitleObj != null) {
-			posTitle.z = PFrameEffectTitleObj.transform.position.z;
-			PFrameEffectTitleObj.transform.position = posTitle;
-			SetSortingLayer(PFrameEffectTitleObj, sortingLayer);
-			PFrameEffectTitleObj.SetActive(true);
-		}
+		Transform frameTrans = PFrameEffectTitleObj.transform;
+		frameTrans.position = new Vector3(worldPos.x, worldPos.y + def_title_frame_offset_y, frameTrans.position.z);
+		SetSortingLayer(PFrameEffectTitleObj, sortingLayer);
+		PFrameEffectTitleObj.SetActive(true);
 
-		if (PTitleRootObj == null) {
-			PTitleRootObj = new GameObject("title_effect_root");
-			Object.DontDestroyOnLoad(PTitleRootObj);
-		}
-		PTitleRootObj.transform.position = new Vector3(posTitle.x, posTitle.y, posTitle.z - 0.1f);
-
-		GameObject objText = GetTextStringEffectObj();
-		objText.transform.parent = PTitleRootObj.transform;
-		objText.transform.localPosition = Vector3.zero;
+		GameObject objText = PTextStringEffectObj;
+		objText.transform.parent = frameTrans;
 		objText.SetActive(true);
 		SetSortingLayer(objText, sortingLayer);
 		TextMesh txtMesh = objText.GetComponent<TextMesh>();
-		txtMesh.richText = true;
 		txtMesh.anchor = TextAnchor.MiddleLeft;
 
-		// Measured as the sweep draws it, then centred on the frame.
+		// Measured as the sweep draws it, then centred on the frame; the sweep fills it in.
 		txtMesh.text = "<b><i>" + title + "</i></b>";
 		float width = objText.GetComponent<MeshRenderer>().bounds.size.x;
-		objText.transform.localPosition = new Vector3(-width / 2f, 0f, 0f);
-		bTitleShown = true;
-
-		if (PBegunokEffectObj == null) { return; }
-
-		eff_begunok_class begunok = PBegunokEffectObj.GetComponent<eff_begunok_class>();
-		SpriteRenderer spRendBegunok = PBegunokEffectObj.GetComponent<SpriteRenderer>();
-		float halfWidthBegunok = spRendBegunok != null ? spRendBegunok.bounds.extents.x : 0f;
-
+		objText.transform.localPosition = new Vector3(-width / 2f, 0f, -0.1f);
 		txtMesh.text = string.Empty;
-		PBegunokEffectObj.transform.parent = PTitleRootObj.transform;
+
+		float halfWidthBegunok = PBegunokEffectObj.GetComponent<SpriteRenderer>().bounds.extents.x;
+		PBegunokEffectObj.transform.parent = frameTrans;
 		// Its right edge starts at the title's left end.
-		PBegunokEffectObj.transform.localPosition = new Vector3(-width / 2f - halfWidthBegunok, 0f, -0.1f);
+		PBegunokEffectObj.transform.localPosition = new Vector3(-width / 2f - halfWidthBegunok, 0f, -0.2f);
 		SetSortingLayer(PBegunokEffectObj, sortingLayer);
 		PBegunokEffectObj.SetActive(true);
-		begunok.StartMoveBegunok(width + def_begunok_overrun);
+		PBegunokEffectObj.GetComponent<eff_begunok_class>().StartMoveBegunok(width + def_begunok_overrun);
 	}
 
 	/// <summary>
@@ -160,33 +120,22 @@ public static class ManagerDialog
 	/// </summary>
 	public static void CloseTitleWithEffect()
 	{
-		bTitleShown = false;
-		if (PBegunokEffectObj != null && PBegunokEffectObj.activeSelf) {
+		if (PBegunokEffectObj.activeSelf) {
 			// The sweep's own end: stops it, unparents and hides it, allows the next sweep.
 			PBegunokEffectObj.SendMessage("OnEndDisappear", SendMessageOptions.DontRequireReceiver);
 		}
-		if (PTextStringEffectObj != null) {
-			PTextStringEffectObj.SetActive(false);
-		}
-		if (PFrameEffectTitleObj != null) {
-			PFrameEffectTitleObj.SetActive(false);
-		}
+		PTextStringEffectObj.SetActive(false);
+		PFrameEffectTitleObj.SetActive(false);
 	}
 
 	//-----------------------------------------------------------------------
 	/// <summary>
-	/// One frame: the rejection line goes when its time is up; the title follows its frame.
+	/// One frame: the rejection line goes when its time is up.
 	/// </summary>
 	public static void UpdateDialog()
 	{
 		if (PRejectionTextObj != null && PRejectionTextObj.activeSelf && Time.time >= fTimeRejectionEnd) {
 			PRejectionTextObj.SetActive(false);
-		}
-
-		if (bTitleShown && PTitleRootObj != null && PFrameEffectTitleObj != null && PFrameEffectTitleObj.activeInHierarchy) {
-			Vector3 pos = PFrameEffectTitleObj.transform.position;
-			pos.z -= 0.1f;
-			PTitleRootObj.transform.position = pos;
 		}
 	}
 
@@ -194,42 +143,23 @@ public static class ManagerDialog
 	private static string GetNotesText(string tag)
 	{
 		xml_processing.ReadTagFromXmlFile(En_typeXml.notes, tag);
-		if (xml_processing.GetLastXmlOperState()) {
-			return xml_processing.GetXmlAttrValue("text");
-		}
-		return string.Empty;
-	}
-
-	private static GameObject GetTextStringEffectObj()
-	{
-		if (PTextStringEffectObj == null) {
-			PTextStringEffectObj = MakeTextObj("text_string_effect", 0.1f, 28);
-			Object.DontDestroyOnLoad(PTextStringEffectObj);
-		}
-		return PTextStringEffectObj;
+		return xml_processing.GetXmlAttrValue("text");
 	}
 
 	private static GameObject MakeTextObj(string name, float characterSize, int fontSize)
 	{
 		GameObject obj = new GameObject(name);
+		obj.AddComponent<MeshRenderer>();
 		TextMesh txtMesh = obj.AddComponent<TextMesh>();
-		if (obj.GetComponent<MeshRenderer>() == null) {
-			obj.AddComponent<MeshRenderer>();
-		}
 		txtMesh.characterSize = characterSize;
 		txtMesh.fontSize = fontSize;
 		txtMesh.anchor = TextAnchor.MiddleCenter;
 		txtMesh.alignment = TextAlignment.Center;
-		txtMesh.color = Color.white;
 		return obj;
 	}
 
 	private static void SetSortingLayer(GameObject obj, string sortingLayer)
 	{
-		if (string.IsNullOrEmpty(sortingLayer)) { return; }
-		Renderer rend = obj.GetComponent<Renderer>();
-		if (rend != null) {
-			rend.sortingLayerName = sortingLayer;
-		}
+		obj.GetComponent<Renderer>().sortingLayerName = sortingLayer;
 	}
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -8,8 +7,8 @@ using System.Xml.Serialization;
 /// Global manager kept across scenes: the save files, the state carried between scenes
 /// (PStrCurThrowScenes), scene changes, the registered scene controller and its callbacks, and the
 /// per-frame work of the static helpers (ManagerPackOperation, ManagerDialog).
-/// The single instance is made on first use of Instance (or of any static that needs the save),
-/// so it exists before any scene script wakes; making it reads the save files at once.
+/// The single instance is made on first use of Instance (or of PStrCurThrowScenes), so it exists
+/// before any scene script wakes; making it reads the save files at once.
 /// </summary>
 public class ManagerGlobaLFunc : MonoBehaviour
 {
@@ -20,15 +19,14 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	private static ManagerGlobaLFunc PInstance;
 	private static StructThrowScenes PStrThrowScenes;
 	private static sceneTemplateClass PSceneRegistered;
-	private static HashSet<En_maskInterface> SetOpenedInterfaces = new HashSet<En_maskInterface>();
+	// The only masked interface is optmenu.
+	private static bool bInterfaceOpened;
 
 	private static string sSceneCurName = def_main_menu_struct_name;
 	private static string sScenePrevName = string.Empty;
-	// Scene asked for by ExitCurrentSceneAndLoadNext and not loaded yet; repeats are ignored
-	// meanwhile.
-	private static string sScenePending;
-	private static float fTimeScenePending;
-	private bool bInited;
+	// Frame of the last ExitCurrentSceneAndLoadNext: its load is carried out at the end of that
+	// frame, and repeats within it are ignored.
+	private static int iFrameLoadAsked = -1;
 
 	/// <summary>
 	/// Camera of the options menu (persistent; the host sets it).
@@ -58,7 +56,7 @@ public class ManagerGlobaLFunc : MonoBehaviour
 				GameObject obj = new GameObject("ManagerGlobaLFunc");
 				DontDestroyOnLoad(obj);
 				PInstance = obj.AddComponent<ManagerGlobaLFunc>();
-				PInstance.InitOnCreate();
+				LoadGame();
 			}
 			return PInstance;
 		}
@@ -71,22 +69,13 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	public static StructThrowScenes PStrCurThrowScenes
 	{
 		get {
-			if (PInstance == null || PStrThrowScenes == null) {
-				ManagerGlobaLFunc tmp = Instance;
-				if (PStrThrowScenes == null) {
-					PStrThrowScenes = NewThrowScenes();
-				}
-			}
+			ManagerGlobaLFunc tmp = Instance;
 			return PStrThrowScenes;
-		}
-		set {
-			PStrThrowScenes = value;
 		}
 	}
 
 	/// <summary>
-	/// Name of the current scene; never null. Follows the active scene when a scene is loaded
-	/// other than through ExitCurrentSceneAndLoadNext.
+	/// Name of the current scene (the active one; "main_menu" before the first); never null.
 	/// </summary>
 	public static string sceneCurName
 	{
@@ -108,46 +97,8 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	}
 
 	//-----------------------------------------------------------------------
-	void Awake()
-	{
-		// A manager placed in a scene by hand becomes the instance unless one exists already.
-		if (PInstance == null || PInstance == this) {
-			DontDestroyOnLoad(gameObject);
-			PInstance = this;
-			InitOnCreate();
-		}
-		else {
-			Destroy(gameObject);
-		}
-	}
-
-	/// <summary>
-	/// A new manager is a new start of the game: the save is read (again) and the scene names
-	/// start from the active scene. What was registered before it was made (a scene controller
-	/// waking first, a lock) is kept.
-	/// </summary>
-	private void InitOnCreate()
-	{
-		// Runs once per manager, whether Awake or the Instance getter comes first.
-		if (bInited) { return; }
-		bInited = true;
-
-		sScenePending = null;
-		string activeName = SceneManager.GetActiveScene().name;
-		sSceneCurName = string.IsNullOrEmpty(activeName) ? def_main_menu_struct_name : activeName;
-		sScenePrevName = string.Empty;
-
-		LoadGame();
-	}
-
 	void Update()
 	{
-		// A load asked for in an earlier frame has been carried out by now (or has failed).
-		if (sScenePending != null && Time.time > fTimeScenePending) {
-			sScenePending = null;
-		}
-		SyncSceneName();
-
 		ManagerPackOperation.UpdatePacks();
 		ManagerDialog.UpdateDialog();
 	}
@@ -157,25 +108,20 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	/// </summary>
 	void OnApplicationQuit()
 	{
-		if (PInstance != this) { return; }
 		if (!UserDefinedClass.IfSceneIsUnsaving(sceneCurName)) {
 			saveGame();
 		}
 	}
 
+	/// <summary>
+	/// Takes up a newly loaded scene, however it was loaded.
+	/// </summary>
 	private static void SyncSceneName()
 	{
 		string activeName = SceneManager.GetActiveScene().name;
-		if (string.IsNullOrEmpty(activeName)) { return; }
-		if (sScenePending != null) {
-			// sceneCurName already names the scene being loaded.
-			if (activeName == sScenePending) { sScenePending = null; }
-			return;
-		}
-		if (activeName != sSceneCurName) {
-			sScenePrevName = sSceneCurName;
-			sSceneCurName = activeName;
-		}
+		if (activeName == string.Empty || activeName == sSceneCurName) { return; }
+		sScenePrevName = sSceneCurName;
+		sSceneCurName = activeName;
 	}
 
 	//-----------------------------------------------------------------------
@@ -193,9 +139,8 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	/// </summary>
 	public static void OnOpenMenuOptionsOnSceneHandler()
 	{
-		if (PSceneRegistered != null) {
-			PSceneRegistered.OnOpenMenuOptionsOnScene();
-		}
+		// Only scene01 opens the options this way, and it is registered.
+		PSceneRegistered.OnOpenMenuOptionsOnScene();
 	}
 
 	/// <summary>
@@ -213,7 +158,7 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	/// </summary>
 	public static bool CanOpenInterface(En_maskInterface mask)
 	{
-		return SetOpenedInterfaces.Count == 0;
+		return !bInterfaceOpened;
 	}
 
 	/// <summary>
@@ -221,30 +166,21 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	/// </summary>
 	public static void SetMaskOpenedInterface(bool bOpened, En_maskInterface mask)
 	{
-		if (bOpened) {
-			SetOpenedInterfaces.Add(mask);
-		}
-		else {
-			SetOpenedInterfaces.Remove(mask);
-		}
+		bInterfaceOpened = bOpened;
 	}
 
 	//-----------------------------------------------------------------------
 	/// <summary>
-	/// The save structure of a scene. For "main_menu" the one live StructSave_main_menu (also kept
-	/// in UserDefinedClass.PStrSave_scene_main_menu): read from the save file, or new (level 1 of
-	/// each mode open) when there is none. Never null for "main_menu".
+	/// The save structure of a scene; every caller asks for "main_menu": the one live
+	/// StructSave_main_menu (also kept in UserDefinedClass.PStrSave_scene_main_menu), read from the
+	/// save file, or new (level 1 of each mode open) when there is none. Never null.
 	/// </summary>
 	public ISaveScenes GetSaveSceneStruct(string sceneName)
 	{
-		if (sceneName == def_main_menu_struct_name) {
-			if (UserDefinedClass.PStrSave_scene_main_menu == null) {
-				UserDefinedClass.PStrSave_scene_main_menu = LoadMainMenuStruct();
-			}
-			return UserDefinedClass.PStrSave_scene_main_menu;
+		if (UserDefinedClass.PStrSave_scene_main_menu == null) {
+			UserDefinedClass.PStrSave_scene_main_menu = LoadMainMenuStruct();
 		}
-		Debug.Log("GetSaveSceneStruct: no save structure for scene " + sceneName);
-		return null;
+		return UserDefinedClass.PStrSave_scene_main_menu;
 	}
 
 	/// <summary>
@@ -269,23 +205,17 @@ public class ManagerGlobaLFunc : MonoBehaviour
 
 	/// <summary>
 	/// Leaves the current scene for sceneName: saves first (unless the current scene is one that
-	/// is never saved), records the scene names and loads. A second call while the load is pending
-	/// is ignored. The two flags are passed as (false, true) by every caller and change nothing.
+	/// is never saved) and loads. A second call while the load is pending is ignored. The two
+	/// flags are passed as (false, true) by every caller and change nothing.
 	/// </summary>
 	public void ExitCurrentSceneAndLoadNext(string sceneName, bool b1, bool b2)
 	{
-		SyncSceneName();
-		if (sScenePending != null) { return; }
+		if (Time.frameCount == iFrameLoadAsked) { return; }
+		iFrameLoadAsked = Time.frameCount;
 
-		if (!UserDefinedClass.IfSceneIsUnsaving(sSceneCurName)) {
+		if (!UserDefinedClass.IfSceneIsUnsaving(sceneCurName)) {
 			saveGame();
 		}
-
-		sScenePrevName = sSceneCurName;
-		sSceneCurName = sceneName;
-		sScenePending = sceneName;
-		fTimeScenePending = Time.time;
-
 		SceneManager.LoadScene(sceneName);
 	}
 
@@ -309,13 +239,7 @@ public class ManagerGlobaLFunc : MonoBehaviour
 		if (strThrow == null) {
 			strThrow = NewThrowScenes();
 		}
-		if (strThrow.ListInvObjSave == null) {
-			strThrow.ListInvObjSave = new List<InvObjSaveClass>();
-		}
 		PStrThrowScenes = strThrow;
-
-		// The main-menu structure is read on its first request.
-		UserDefinedClass.PStrSave_scene_main_menu = null;
 
 		Screen.fullScreen = strThrow.fullScreen;
 	}
@@ -324,13 +248,12 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	{
 		StructThrowScenes strThrow = new StructThrowScenes();
 		strThrow.structName = "StructThrowScenes";
-		strThrow.sceneName = def_main_menu_struct_name;
+		// The volumes are saved settings: a new save has them all at full.
 		strThrow.soundVolume = 1f;
 		strThrow.ambientVolume = 1f;
 		strThrow.musicVolume = 1f;
 		strThrow.fullScreen = Screen.fullScreen;
 		strThrow.DifficultMode = 1;
-		strThrow.ListInvObjSave = new List<InvObjSaveClass>();
 		strThrow.level = 1;
 		strThrow.level_hard = 1;
 		strThrow.level_move = 1;
@@ -342,32 +265,9 @@ public class ManagerGlobaLFunc : MonoBehaviour
 		StructSave_main_menu strMainMenu = ReadXml<StructSave_main_menu>(Path.Combine(Application.persistentDataPath, def_save_main_menu_file));
 		if (strMainMenu == null) {
 			strMainMenu = new StructSave_main_menu();
+			strMainMenu.structName = def_main_menu_struct_name;
 		}
-		strMainMenu.structName = def_main_menu_struct_name;
-
-		// Arrays read from the file replace the constructor's at the file's length; the game
-		// indexes them up to the full sizes.
-		StructSave_main_menu strSizes = new StructSave_main_menu();
-		strMainMenu.AchievStates = KeepLength(strMainMenu.AchievStates, strSizes.AchievStates);
-		strMainMenu.AchievStates_hard = KeepLength(strMainMenu.AchievStates_hard, strSizes.AchievStates_hard);
-		strMainMenu.AchievStates_move = KeepLength(strMainMenu.AchievStates_move, strSizes.AchievStates_move);
-		strMainMenu.AchievStates_medal = KeepLength(strMainMenu.AchievStates_medal, strSizes.AchievStates_medal);
-		strMainMenu.IndexStates = KeepLength(strMainMenu.IndexStates, strSizes.IndexStates);
-		strMainMenu.IndexStates_hard = KeepLength(strMainMenu.IndexStates_hard, strSizes.IndexStates_hard);
-		strMainMenu.IndexStates_move = KeepLength(strMainMenu.IndexStates_move, strSizes.IndexStates_move);
 		return strMainMenu;
-	}
-
-	/// <summary>
-	/// The read array at the default's length: the default's values past the read ones.
-	/// </summary>
-	private static int[] KeepLength(int[] arrRead, int[] arrDefault)
-	{
-		if (arrRead == null) { return arrDefault; }
-		if (arrRead.Length >= arrDefault.Length) { return arrRead; }
-		int[] arrRes = (int[])arrDefault.Clone();
-		System.Array.Copy(arrRead, arrRes, arrRead.Length);
-		return arrRes;
 	}
 
 	private static T ReadXml<T>(string path) where T : class
@@ -389,10 +289,8 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	private static void WriteXml<T>(string path, T data)
 	{
 		XmlSerializer serializer = new XmlSerializer(typeof(T));
-		string tmpPath = path + ".tmp";
-		using (FileStream stream = File.Create(tmpPath)) {
+		using (FileStream stream = File.Create(path)) {
 			serializer.Serialize(stream, data);
 		}
-		File.Move(tmpPath, path, true);
 	}
 }

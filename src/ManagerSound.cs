@@ -22,40 +22,15 @@ public static class ManagerSound
 	/// </summary>
 	public static void PlaySound(string name, int mode = 2)
 	{
-		if (string.IsNullOrEmpty(name)) { return; }
-
 		StructThrowScenes strThrow = ManagerGlobaLFunc.PStrCurThrowScenes;
-		if (strThrow.soundMuting || strThrow.soundVolume <= 0f) { return; }
+		if (strThrow.soundMuting) { return; }
 
-		AudioClip clip = Resources.Load<AudioClip>(def_sound_folder + name);
-		if (clip == null) {
-			Debug.Log("ManagerSound: no clip " + name);
-			return;
-		}
-
-		AudioSource source = GetSoundSource();
-		source.volume = Mathf.Clamp01(strThrow.soundVolume);
-		source.PlayOneShot(clip);
-	}
-
-	/// <summary>
-	/// Applies changed sound settings at once (the option controls call it after a change).
-	/// </summary>
-	public static void ApplySoundSettings()
-	{
-		StructThrowScenes strThrow = ManagerGlobaLFunc.PStrCurThrowScenes;
-		AudioSource source = GetSoundSource();
-		source.mute = strThrow.soundMuting;
-		source.volume = Mathf.Clamp01(strThrow.soundVolume);
-	}
-
-	private static AudioSource GetSoundSource()
-	{
 		if (PSoundSource == null) {
 			GameObject obj = new GameObject("ManagerSound");
 			Object.DontDestroyOnLoad(obj);
 			PSoundSource = obj.AddComponent<AudioSource>();
 		}
-		return PSoundSource;
+		PSoundSource.volume = strThrow.soundVolume;
+		PSoundSource.PlayOneShot(Resources.Load<AudioClip>(def_sound_folder + name));
 	}
 }

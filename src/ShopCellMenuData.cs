@@ -10,8 +10,4 @@ public class ShopCellMenuData
 	public string[] ArrayImageNameSubMenu;
 	public string[] ArrayPriceSubMenu;
 	public Vector3[] Arrayposv3PurchaseOnScene;
-
-	public ShopCellMenuData ()
-	{
-	}
 }

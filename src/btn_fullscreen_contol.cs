@@ -11,12 +11,10 @@ public class btn_fullscreen_contol : btn_option_switch
 	protected override bool IsOn
 	{
 		get { return ManagerGlobaLFunc.PStrCurThrowScenes.fullScreen; }
-		set { ManagerGlobaLFunc.PStrCurThrowScenes.fullScreen = value; }
-	}
-
-	protected override void ApplySetting()
-	{
-		Screen.fullScreen = IsOn;
+		set {
+			ManagerGlobaLFunc.PStrCurThrowScenes.fullScreen = value;
+			Screen.fullScreen = value;
+		}
 	}
 
 	/// <summary>

@@ -23,9 +23,7 @@ public abstract class btn_mm_diffclt : MonoBehaviour
 	void Start ()
 	{
 		if (MainMenuGlobClass.CurOpenSubMenu != MainMenuGlobClass.En_typeSubMenu.difficult) {
-			if (MainMenuGlobClass.PSubMenuDifficultObj != null) {
-				MainMenuGlobClass.PSubMenuDifficultObj.SetActive(false);
-			}
+			MainMenuGlobClass.PSubMenuDifficultObj.SetActive(false);
 			gameObject.SetActive(false);
 		}
 	}
@@ -57,9 +55,7 @@ public abstract class btn_mm_diffclt : MonoBehaviour
 	//---------------------------------
 	private void ShowState()
 	{
-		SpriteRenderer spRend = GetComponent<SpriteRenderer>();
-		if (spRend == null) { return; }
 		bool bChosen = ManagerGlobaLFunc.PStrCurThrowScenes.DifficultMode == DifficultMode;
-		spRend.sprite = Resources.Load<Sprite>(SpriteName + (bChosen ? "_on" : "_off"));
+		GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>(SpriteName + (bChosen ? "_on" : "_off"));
 	}
 }

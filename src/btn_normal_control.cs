@@ -73,9 +73,7 @@ public class btn_normal_control : MonoBehaviour
         ManagerSound.PlaySound("click_button", 2); //Mode=2 - play one sound
 
         // Any open sub-menu is closed before the scene is left.
-        if ( MainMenuGlobClass.CurOpenSubMenu != MainMenuGlobClass.En_typeSubMenu.empty ) {
-            MainMenuGlobClass.PrepareForOpenSubMenu(MainMenuGlobClass.En_typeSubMenu.empty);
-        }
+        MainMenuGlobClass.PrepareForOpenSubMenu(MainMenuGlobClass.En_typeSubMenu.empty);
 
         // is_level_menu is reset to 0 before loading the level menu scene.
         ManagerGlobaLFunc.PStrCurThrowScenes.is_level_menu = 0;

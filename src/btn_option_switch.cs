@@ -18,16 +18,11 @@ public abstract class btn_option_switch : MonoBehaviour
 	protected abstract string SpriteName { get; }
 
 	/// <summary>
-	/// The setting, true while it is on (the sound heard, the game full screen).
+	/// The setting, true while it is on (the sound heard, the game full screen); setting it makes
+	/// the game follow.
 	/// </summary>
 	protected abstract bool IsOn { get; set; }
 
-	/// <summary>
-	/// Makes the game follow a switched setting.
-	/// </summary>
-	protected virtual void ApplySetting()
-	{
-	}
 	//---------------------------------
 	void OnMouseDown()
 	{
@@ -36,7 +31,6 @@ public abstract class btn_option_switch : MonoBehaviour
 		TimeMDownFireOnce = Time.time;
 
 		IsOn = !IsOn;
-		ApplySetting();
 		ShowState();
 		ManagerSound.PlaySound("click_button", 2);
 
@@ -45,8 +39,6 @@ public abstract class btn_option_switch : MonoBehaviour
 	//---------------------------------
 	protected void ShowState()
 	{
-		SpriteRenderer spRend = GetComponent<SpriteRenderer>();
-		if (spRend == null) { return; }
-		spRend.sprite = Resources.Load<Sprite>(SpriteName + (IsOn ? "_on" : "_off"));
+		GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>(SpriteName + (IsOn ? "_on" : "_off"));
 	}
 }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Options control on sound_mute_mm_opt: the sound muted or heard (soundMuting), applied to
-/// ManagerSound.
+/// Options control on sound_mute_mm_opt: the sound muted or heard (soundMuting), which
+/// ManagerSound reads at each sound.
 /// </summary>
 public class btn_sound_mute : btn_option_switch
 {
@@ -12,11 +12,6 @@ public class btn_sound_mute : btn_option_switch
 	{
 		get { return !ManagerGlobaLFunc.PStrCurThrowScenes.soundMuting; }
 		set { ManagerGlobaLFunc.PStrCurThrowScenes.soundMuting = !value; }
-	}
-
-	protected override void ApplySetting()
-	{
-		ManagerSound.ApplySoundSettings();
 	}
 
 	/// <summary>

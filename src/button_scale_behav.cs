@@ -15,20 +15,15 @@ public class button_scale_behav : MonoBehaviour
 	private float fTargetScale = 1f;
 
 	/// <summary>
-	/// seconds: time of the whole growth; scale: factor at full hover. The size at the first call
-	/// is the normal size.
+	/// seconds: time of the whole growth; scale: factor at full hover. Called once, from the
+	/// button's Start; the size then is the normal size.
 	/// </summary>
 	public void InitMyButton(float seconds, float scale)
 	{
-		if (!bInited) {
-			scaleBase = transform.localScale;
-			bInited = true;
-		}
+		scaleBase = transform.localScale;
 		fScaleTime = seconds;
 		fScaleHover = scale;
-		fCurScale = 1f;
-		fTargetScale = 1f;
-		ApplyScale();
+		bInited = true;
 	}
 	//--------------------------------
 	void OnMouseEnter()
@@ -54,14 +49,9 @@ public class button_scale_behav : MonoBehaviour
 	//--------------------------------
 	void Update()
 	{
-		if (!bInited || fCurScale == fTargetScale) { return; }
-		if (fScaleTime <= 0f) {
-			fCurScale = fTargetScale;
-		}
-		else {
-			float step = Mathf.Abs(fScaleHover - 1f) / fScaleTime * Time.deltaTime;
-			fCurScale = Mathf.MoveTowards(fCurScale, fTargetScale, step);
-		}
+		if (fCurScale == fTargetScale) { return; }
+		float step = (fScaleHover - 1f) / fScaleTime * Time.deltaTime;
+		fCurScale = Mathf.MoveTowards(fCurScale, fTargetScale, step);
 		ApplyScale();
 	}
 

@@ -13,7 +13,6 @@ public class buttonfont_chang_img_behav : MonoBehaviour
 	// The caption is drawn just in front of the button.
 	private const float def_title_z_offset = -0.1f;
 
-	private bool bInited;
 	private StructDefineGuiBtnWithFont PStrBtn;
 	private GameObject TitleTextObj;
 	private Sprite spriteNorm;
@@ -29,7 +28,6 @@ public class buttonfont_chang_img_behav : MonoBehaviour
 	public void InitMyButton(StructDefineGuiBtnWithFont strBtn)
 	{
 		PStrBtn = strBtn;
-		bInited = true;
 
 		spriteNorm = strBtn.SpriteNorm != null ? strBtn.SpriteNorm : LoadAtlasSprite(strBtn.numAtlas, strBtn.nameNorm);
 		spriteHover = strBtn.SpriteHover != null ? strBtn.SpriteHover : LoadAtlasSprite(strBtn.numAtlas, strBtn.nameHover);
@@ -83,29 +81,24 @@ public class buttonfont_chang_img_behav : MonoBehaviour
 	//--------------------------------
 	private void MakeTitle()
 	{
+		// Every caller asks for a child caption (bMakeAsChild), without the button's tag
+		// (bCopyTag false).
 		if (TitleTextObj == null) {
 			TitleTextObj = new GameObject(gameObject.name + "_title");
+			TitleTextObj.AddComponent<MeshRenderer>();
 			TitleTextObj.AddComponent<TextMesh>();
-			if (TitleTextObj.GetComponent<MeshRenderer>() == null) {
-				TitleTextObj.AddComponent<MeshRenderer>();
-			}
-			if (PStrBtn.bMakeAsChild) {
-				TitleTextObj.transform.parent = transform;
-			}
+			TitleTextObj.transform.parent = transform;
 		}
 
 		Vector3 pos = transform.position + PStrBtn.posOffset;
 		pos.z += def_title_z_offset;
 		TitleTextObj.transform.position = pos;
 		TitleTextObj.transform.rotation = PStrBtn.textRotation;
-		if (PStrBtn.bCopyTag) {
-			TitleTextObj.tag = gameObject.tag;
-		}
 
 		// Fonts are not shipped as assets, so fontTemplateType selects none; style and size do
 		// apply.
 		TextMesh txtMesh = TitleTextObj.GetComponent<TextMesh>();
-		txtMesh.text = PStrBtn.Text ?? string.Empty;
+		txtMesh.text = PStrBtn.Text;
 		txtMesh.characterSize = PStrBtn.characterSize;
 		txtMesh.fontSize = PStrBtn.fontSize;
 		txtMesh.fontStyle = PStrBtn.fontStyle;
@@ -114,10 +107,8 @@ public class buttonfont_chang_img_behav : MonoBehaviour
 
 		SpriteRenderer spRend = GetComponent<SpriteRenderer>();
 		MeshRenderer meshRend = TitleTextObj.GetComponent<MeshRenderer>();
-		if (spRend != null) {
-			meshRend.sortingLayerName = spRend.sortingLayerName;
-			meshRend.sortingOrder = spRend.sortingOrder + 1;
-		}
+		meshRend.sortingLayerName = spRend.sortingLayerName;
+		meshRend.sortingOrder = spRend.sortingOrder + 1;
 	}
 
 	/// <summary>
@@ -126,7 +117,8 @@ public class buttonfont_chang_img_behav : MonoBehaviour
 	/// </summary>
 	private void ShowLook()
 	{
-		if (!bInited) { return; }
+		// Nothing to show before InitMyButton (the mouse may be over the button before its Start).
+		if (TitleTextObj == null) { return; }
 
 		Sprite sprite = spriteNorm;
 		Color color = PStrBtn.ColorNormal;
@@ -139,18 +131,12 @@ public class buttonfont_chang_img_behav : MonoBehaviour
 			color = PStrBtn.ColorHover;
 		}
 
-		SpriteRenderer spRend = GetComponent<SpriteRenderer>();
-		if (spRend != null && sprite != null) {
-			spRend.sprite = sprite;
-		}
-		if (TitleTextObj != null) {
-			TitleTextObj.GetComponent<TextMesh>().color = color;
-		}
+		GetComponent<SpriteRenderer>().sprite = sprite;
+		TitleTextObj.GetComponent<TextMesh>().color = color;
 	}
 
 	private static Sprite LoadAtlasSprite(int numAtlas, string name)
 	{
-		if (string.IsNullOrEmpty(name)) { return null; }
 		return Resources.Load<Sprite>("atlas" + numAtlas + "/" + name);
 	}
 }

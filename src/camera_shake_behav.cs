@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Camera shake, on the camera it moves. ShakeControl(true, seconds, amplitude) jolts the camera
 /// to random offsets of up to `amplitude` each frame for `seconds`, then puts it back where it
-/// was and calls ManagerCallBackClass.OnEndCameraShake; ShakeControl(false, …) stops at once.
+/// was and calls ManagerCallBackClass.OnEndCameraShake. Its one caller always passes true.
 /// </summary>
 public class camera_shake_behav : MonoBehaviour
 {
@@ -14,44 +14,26 @@ public class camera_shake_behav : MonoBehaviour
 
 	public void ShakeControl(bool bShake, float seconds, float amplitude)
 	{
-		if (bShake) {
-			if (!bShaking) {
-				posRest = transform.position;
-			}
-			bShaking = true;
-			fTimeEnd = Time.time + seconds;
-			fAmplitude = amplitude;
+		if (!bShaking) {
+			posRest = transform.position;
 		}
-		else if (bShaking) {
-			EndShake();
-		}
+		bShaking = true;
+		fTimeEnd = Time.time + seconds;
+		fAmplitude = amplitude;
 	}
 	//--------------------------------
 	void Update()
 	{
 		if (!bShaking) { return; }
 		if (Time.time >= fTimeEnd) {
-			EndShake();
+			bShaking = false;
+			transform.position = posRest;
+			ManagerCallBackClass.OnEndCameraShake(GetComponent<Camera>());
 			return;
 		}
 		Vector3 pos = posRest;
 		pos.x += Random.Range(-fAmplitude, fAmplitude);
 		pos.y += Random.Range(-fAmplitude, fAmplitude);
 		transform.position = pos;
-	}
-	//--------------------------------
-	void OnDisable()
-	{
-		if (bShaking) {
-			bShaking = false;
-			transform.position = posRest;
-		}
-	}
-
-	private void EndShake()
-	{
-		bShaking = false;
-		transform.position = posRest;
-		ManagerCallBackClass.OnEndCameraShake(GetComponent<Camera>());
 	}
 }

@@ -22,7 +22,6 @@ public class control_effect_clearit3_class : MonoBehaviour
 		public float lifetime;
 		public Vector3 scaleFrom;
 		public Vector3 scaleTo;
-		public Color color;
 	}
 
 	private List<EffectItem> ListEffects = new List<EffectItem>();
@@ -61,12 +60,8 @@ public class control_effect_clearit3_class : MonoBehaviour
 	/// </summary>
 	public GameObject ActivateLighting(Vector3 from, Vector3 to, Vector3 scale)
 	{
-		GameObject obj = MakeBeam("eff_lighting", from, to, Color.white);
-		Vector3 tmpScale = obj.transform.localScale;
-		tmpScale.x *= scale.x;
-		tmpScale.y *= scale.y;
-		tmpScale.z *= scale.z;
-		obj.transform.localScale = tmpScale;
+		GameObject obj = MakeBeam("eff_lighting", from, to);
+		obj.transform.localScale = Vector3.Scale(obj.transform.localScale, scale);
 		return obj;
 	}
 
@@ -96,19 +91,19 @@ public class control_effect_clearit3_class : MonoBehaviour
 	/// </summary>
 	public void ActivateSelectEffect(Vector3 from, Vector3 to)
 	{
-		GameObject obj = MakeBeam("eff_select", from, to, Color.white);
-		AddEffect(obj, 0.4f, obj.transform.localScale, obj.transform.localScale, Color.white);
+		GameObject obj = MakeBeam("eff_select", from, to);
+		AddEffect(obj, 0.4f, obj.transform.localScale, obj.transform.localScale);
 	}
 
 	//-----------------------------------------------------------------------
 	void Update()
 	{
 		foreach (EffectItem item in ListEffects.ToArray()) {
-			if (item.obj == null) { ListEffects.Remove(item); continue; }
 			float T = Mathf.Clamp01((Time.time - item.timeStart) / item.lifetime);
 			item.obj.transform.localScale = Vector3.Lerp(item.scaleFrom, item.scaleTo, T);
-			Color tmpColor = item.color;
-			tmpColor.a = item.color.a * (1f - T);
+			// Every effect starts opaque.
+			Color tmpColor = item.spRend.color;
+			tmpColor.a = 1f - T;
 			item.spRend.color = tmpColor;
 			if (T >= 1f) {
 				ListEffects.Remove(item);
@@ -134,21 +129,21 @@ public class control_effect_clearit3_class : MonoBehaviour
 		Vector3 scaleFrom = new Vector3(sizeFrom / spriteSize.x, sizeFrom / spriteSize.y, 1f);
 		Vector3 scaleTo = new Vector3(sizeTo / spriteSize.x, sizeTo / spriteSize.y, 1f);
 		obj.transform.localScale = scaleFrom;
-		AddEffect(obj, lifetime, scaleFrom, scaleTo, color);
+		AddEffect(obj, lifetime, scaleFrom, scaleTo);
 	}
 
 	/// <summary>
-	/// A beam sprite stretched from `from` to `to` (its length along its x axis).
+	/// A white beam sprite stretched from `from` to `to` (its length along its x axis).
 	/// </summary>
-	private GameObject MakeBeam(string spriteName, Vector3 from, Vector3 to, Color color)
+	private GameObject MakeBeam(string spriteName, Vector3 from, Vector3 to)
 	{
-		GameObject obj = MakeSpriteObj(spriteName, color);
+		GameObject obj = MakeSpriteObj(spriteName, Color.white);
 		Vector3 delta = to - from;
 		float length = new Vector2(delta.x, delta.y).magnitude;
 		Vector3 spriteSize = GetSpriteSize(obj);
 		obj.transform.position = (from + to) * 0.5f;
 		obj.transform.rotation = Quaternion.Euler(0f, 0f, Mathf.Atan2(delta.y, delta.x) * Mathf.Rad2Deg);
-		obj.transform.localScale = new Vector3(Mathf.Max(length, 0.01f) / spriteSize.x, 1f, 1f);
+		obj.transform.localScale = new Vector3(length / spriteSize.x, 1f, 1f);
 		return obj;
 	}
 
@@ -161,7 +156,7 @@ public class control_effect_clearit3_class : MonoBehaviour
 		return obj;
 	}
 
-	private void AddEffect(GameObject obj, float lifetime, Vector3 scaleFrom, Vector3 scaleTo, Color color)
+	private void AddEffect(GameObject obj, float lifetime, Vector3 scaleFrom, Vector3 scaleTo)
 	{
 		EffectItem item = new EffectItem();
 		item.obj = obj;
@@ -170,19 +165,11 @@ public class control_effect_clearit3_class : MonoBehaviour
 		item.lifetime = lifetime;
 		item.scaleFrom = scaleFrom;
 		item.scaleTo = scaleTo;
-		item.color = color;
 		ListEffects.Add(item);
 	}
 
 	private static Vector3 GetSpriteSize(GameObject obj)
 	{
-		SpriteRenderer spRend = obj.GetComponent<SpriteRenderer>();
-		Vector3 size = Vector3.one;
-		if (spRend != null && spRend.sprite != null) {
-			size = spRend.sprite.bounds.size;
-		}
-		if (size.x <= 0f) { size.x = 1f; }
-		if (size.y <= 0f) { size.y = 1f; }
-		return size;
+		return obj.GetComponent<SpriteRenderer>().sprite.bounds.size;
 	}
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using System.Linq;
 using System.Xml.Linq;
 
 /// <summary>
@@ -13,30 +12,22 @@ public static class xml_processing
 	private const string def_folder = "xml/";
 	private const string def_fallback_language = "English";
 
-	// Parsed files by "language/file"; a file that is missing or broken is stored as null.
+	// Parsed files by "language/file"; a missing file is stored as null.
 	private static Dictionary<string, XDocument> DictDocs = new Dictionary<string, XDocument>();
+	// The element selected by the last ReadTagFromXmlFile; null when its tag was not found.
 	private static XElement LastElement;
-	private static bool bLastOperState;
 
 	/// <summary>
-	/// Selects the first element named tag in the file of the system language (English when that
+	/// Selects the element named tag in the file of the system language (English when that
 	/// language has no file). GetLastXmlOperState tells whether it was found.
 	/// </summary>
 	public static void ReadTagFromXmlFile(En_typeXml typeXml, string tag)
 	{
-		LastElement = null;
-		bLastOperState = false;
-
 		XDocument doc = GetDocument(Application.systemLanguage.ToString(), typeXml);
 		if (doc == null) {
 			doc = GetDocument(def_fallback_language, typeXml);
 		}
-		if (doc == null || doc.Root == null || string.IsNullOrEmpty(tag)) {
-			return;
-		}
-
-		LastElement = doc.Root.DescendantsAndSelf().FirstOrDefault(el => el.Name.LocalName == tag);
-		bLastOperState = LastElement != null;
+		LastElement = doc.Root.Element(tag);
 	}
 
 	/// <summary>
@@ -44,7 +35,7 @@ public static class xml_processing
 	/// </summary>
 	public static bool GetLastXmlOperState()
 	{
-		return bLastOperState;
+		return LastElement != null;
 	}
 
 	/// <summary>
@@ -53,14 +44,10 @@ public static class xml_processing
 	/// </summary>
 	public static string GetXmlAttrValue(string attr)
 	{
-		if (LastElement == null || string.IsNullOrEmpty(attr)) {
+		if (LastElement == null) {
 			return string.Empty;
 		}
-		XAttribute xAttr = LastElement.Attribute(attr);
-		if (xAttr == null) {
-			return string.Empty;
-		}
-		return xAttr.Value;
+		return (string)LastElement.Attribute(attr) ?? string.Empty;
 	}
 
 	private static XDocument GetDocument(string language, En_typeXml typeXml)
@@ -71,17 +58,8 @@ public static class xml_processing
 			return doc;
 		}
 
-		doc = null;
 		TextAsset asset = Resources.Load<TextAsset>(path);
-		if (asset != null) {
-			try {
-				doc = XDocument.Parse(asset.text);
-			}
-			catch (System.Xml.XmlException e) {
-				Debug.Log("xml_processing: " + path + " is not well-formed: " + e.Message);
-				doc = null;
-			}
-		}
+		doc = asset != null ? XDocument.Parse(asset.text) : null;
 		DictDocs[path] = doc;
 		return doc;
 	}
