@@ -95,7 +95,7 @@ public class BonusTests
 			using (var p = new Play("scene01", seed))
 			{
 				p.Do("wait 27");
-				sc01_grib_class grib = UnityEngine.Object.FindObjectsOfType<sc01_grib_class>().FirstOrDefault(g => g.name.EndsWith("(Clone)"));
+				sc01_grib_class grib = Grib();
 				string push = grib != null && grib.grib_type == 1 ? PushThrough(grib.grib_place) : null;
 				if (push == null) continue;
 
@@ -251,7 +251,7 @@ public class BonusTests
 			using (var p = new Play("scene01", seed, Saved(0, rows, ones13, ones13, ones16, ones16)))
 			{
 				p.Do("wait 27");
-				sc01_grib_class grib = UnityEngine.Object.FindObjectsOfType<sc01_grib_class>().FirstOrDefault(g => g.name.EndsWith("(Clone)"));
+				sc01_grib_class grib = Grib();
 				if (grib == null || grib.grib_type != 0) continue;
 				int bricks = Shown(Board(p), '#');
 				int pieces = Shown(Board(p), '1') + Shown(Board(p), '2');
@@ -289,7 +289,7 @@ public class BonusTests
 			using (var p = new Play("scene01", seed, Saved(0, rows, ones13, ones13, ones16, ones16)))
 			{
 				p.Do("wait 27");
-				sc01_grib_class grib = UnityEngine.Object.FindObjectsOfType<sc01_grib_class>().FirstOrDefault(g => g.name.EndsWith("(Clone)"));
+				sc01_grib_class grib = Grib();
 				if (grib == null || grib.grib_type != 1 || grib.grib_place % 16 > 10) continue;
 
 				p.Do("clickat -3.46 0.00");
@@ -449,6 +449,9 @@ public class BonusTests
 	}
 
 	static sc01_control_class C => GameObject.Find("sc01_control").GetComponent<sc01_control_class>();
+
+	/// <summary>The mushroom on the board (a clone of grib_temp), or null.</summary>
+	static sc01_grib_class Grib() => UnityEngine.Object.FindObjectsOfType<sc01_grib_class>().FirstOrDefault(g => g.name.EndsWith("(Clone)"));
 
 	static readonly Dictionary<string, char> Cells = new Dictionary<string, char> {
 		{ "yellow", '1' }, { "green", '2' }, { "red", '3' }, { "blue", '4' }, { "purple", '5' },
