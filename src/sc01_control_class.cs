@@ -3584,9 +3584,10 @@ public class sc01_control_class : sceneTemplateClass
 			ManagerSound.PlaySound("sc30mg3_kubik_isches", 2);
 			
 			Buf_Index[cur_index] = 0;
-			// A piece shot while still flying to this cell never lands: it stops here.
+			// A piece shot while still flying to this cell never lands: it stops, back on its cell.
 			Buf_move[cur_index] = 0;
 			mas_fishka[cur_index].GetComponent<sc01_fishka_main_class>().f_move = 0;
+			mas_fishka[cur_index].transform.position = new Vector3(Xpos_kletka[cur_index],Ypos_kletka[cur_index],mas_fishka[cur_index].transform.position.z);
 			
 			// A marker on the shot cell goes off board without its effect.
 			if(bomba_place == cur_index)

@@ -300,6 +300,7 @@ public class BonusTests
 				Assert.Contains("\"4\"", p.Shown("text_ostalos_shoot").Single());
 				Assert.Equal(0, C.Buf_move.Sum());
 				Assert.Equal(0, C.mas_fishka[110].GetComponent<sc01_fishka_main_class>().f_move);
+				Assert.Equal(new Vector3(C.Xpos_kletka[110], C.Ypos_kletka[110], C.mas_fishka[110].transform.position.z), C.mas_fishka[110].transform.position);
 				return;
 			}
 		}
