@@ -273,16 +273,9 @@ public class ManagerGlobaLFunc : MonoBehaviour
 	private static T ReadXml<T>(string path) where T : class
 	{
 		if (!File.Exists(path)) { return null; }
-		try {
-			XmlSerializer serializer = new XmlSerializer(typeof(T));
-			using (FileStream stream = File.OpenRead(path)) {
-				return serializer.Deserialize(stream) as T;
-			}
-		}
-		catch (System.Exception e) {
-			// A damaged save file counts as no save.
-			Debug.Log("ManagerGlobaLFunc: cannot read " + path + ": " + e.Message);
-			return null;
+		XmlSerializer serializer = new XmlSerializer(typeof(T));
+		using (FileStream stream = File.OpenRead(path)) {
+			return serializer.Deserialize(stream) as T;
 		}
 	}
 

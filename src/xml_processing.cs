@@ -10,23 +10,19 @@ using System.Xml.Linq;
 public static class xml_processing
 {
 	private const string def_folder = "xml/";
-	private const string def_fallback_language = "English";
 
-	// Parsed files by "language/file"; a missing file is stored as null.
+	// Parsed files by "language/file".
 	private static Dictionary<string, XDocument> DictDocs = new Dictionary<string, XDocument>();
 	// The element selected by the last ReadTagFromXmlFile; null when its tag was not found.
 	private static XElement LastElement;
 
 	/// <summary>
-	/// Selects the element named tag in the file of the system language (English when that
-	/// language has no file). GetLastXmlOperState tells whether it was found.
+	/// Selects the element named tag in the file of the system language. GetLastXmlOperState
+	/// tells whether it was found.
 	/// </summary>
 	public static void ReadTagFromXmlFile(En_typeXml typeXml, string tag)
 	{
 		XDocument doc = GetDocument(Application.systemLanguage.ToString(), typeXml);
-		if (doc == null) {
-			doc = GetDocument(def_fallback_language, typeXml);
-		}
 		LastElement = doc.Root.Element(tag);
 	}
 
@@ -58,8 +54,7 @@ public static class xml_processing
 			return doc;
 		}
 
-		TextAsset asset = Resources.Load<TextAsset>(path);
-		doc = asset != null ? XDocument.Parse(asset.text) : null;
+		doc = XDocument.Parse(Resources.Load<TextAsset>(path).text);
 		DictDocs[path] = doc;
 		return doc;
 	}

@@ -11,7 +11,6 @@ namespace UnityEngine
         public static readonly List<string> PlayedClips = new List<string>();
 
         public float volume { get; set; } = 1f;
-        public bool mute { get; set; }
 
         public void PlayOneShot(AudioClip c)
         {
@@ -23,7 +22,7 @@ namespace UnityEngine
         {
             base.CopyState(src);
             var o = (AudioSource)src;
-            volume = o.volume; mute = o.mute;
+            volume = o.volume;
         }
     }
 }

@@ -56,7 +56,6 @@ namespace UnityEngine
         }
 
         public static Object FindObjectOfType(Type type) => FindObjectsOfType(type).FirstOrDefault();
-        public static T FindObjectOfType<T>() where T : Object => (T)FindObjectOfType(typeof(T));
         public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
         // Components only (the game looks for its own scripts).
         public static Object[] FindObjectsOfType(Type type)

@@ -6,7 +6,6 @@ public static class ExplosionForce2D
     // Argument order as the game calls it: radius before centre. z is ignored; upwardsModifier adds to the y direction.
     public static void AddExplosionForce(Rigidbody2D body, float force, float radius, Vector3 center, float upwardsModifier)
     {
-        if (body == null || radius <= 0f) return;
         var d = new Vector2(body.transform.position.x - center.x, body.transform.position.y - center.y);
         float dist = d.magnitude;
         if (dist >= radius) return;

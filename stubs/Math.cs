@@ -77,7 +77,6 @@ namespace UnityEngine
         // Unity's order: about z, then x, then y.
         public static Quaternion Euler(float ex, float ey, float ez) =>
             AngleAxis(ey, Vector3.up) * AngleAxis(ex, Vector3.right) * AngleAxis(ez, Vector3.forward);
-        public static Quaternion Euler(Vector3 e) => Euler(e.x, e.y, e.z);
         public static Quaternion Inverse(Quaternion q)
         {
             float n = q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w;

@@ -34,7 +34,7 @@ namespace UnityEngine
             get => parentT == null ? lr : parentT.rotation * lr;
             set { lr = parentT == null ? value : Quaternion.Inverse(parentT.rotation) * value; Changed(); }
         }
-        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
+        public Vector3 eulerAngles => rotation.eulerAngles;
         public Vector3 lossyScale => parentT == null ? ls : Vector3.Scale(parentT.lossyScale, ls);
 
         public Vector3 TransformPoint(Vector3 p)

@@ -239,16 +239,9 @@ public class BonusTests
 	[Fact]
 	public void MushroomBeamsRemoveOnlyThePiecesTheyCount()
 	{
-		string[] rows = Enumerable.Repeat(new string('#', 16), 13).ToArray();
-		rows[0] = rows[12] = new string('.', 16);
-		rows[6] = "...............#";
-		rows[2] = "###1#####2######";
-		rows[9] = "##2#####1####1##";
-		string ones13 = new string('1', 13), ones16 = new string('1', 16);
-
 		for (int seed = 1; seed <= 30; seed++)
 		{
-			using (var p = new Play("scene01", seed, Saved(0, rows, ones13, ones13, ones16, ones16)))
+			using (var p = new Play("scene01", seed, BrickBoard()))
 			{
 				p.Do("wait 27");
 				sc01_grib_class grib = Grib();
@@ -277,16 +270,9 @@ public class BonusTests
 	[Fact]
 	public void ShootingAFlyingPieceStopsIt()
 	{
-		string[] rows = Enumerable.Repeat(new string('#', 16), 13).ToArray();
-		rows[0] = rows[12] = new string('.', 16);
-		rows[6] = "...............#";
-		rows[2] = "###1#####2######";
-		rows[9] = "##2#####1####1##";
-		string ones13 = new string('1', 13), ones16 = new string('1', 16);
-
 		for (int seed = 1; seed <= 40; seed++)
 		{
-			using (var p = new Play("scene01", seed, Saved(0, rows, ones13, ones13, ones16, ones16)))
+			using (var p = new Play("scene01", seed, BrickBoard()))
 			{
 				p.Do("wait 27");
 				sc01_grib_class grib = Grib();
@@ -380,6 +366,18 @@ public class BonusTests
 	/// A level-1 board in progress in the save (mode 0 or 2): 13 rows, and one colour per strip line
 	/// (left and right per row, up and down per column) for all three pieces of that line.
 	/// </summary>
+	/// <summary>Bricks with free top and bottom rows, row 6 free up to the right edge and five pieces set in.</summary>
+	static Action<StructThrowScenes, StructSave_main_menu> BrickBoard()
+	{
+		string[] rows = Enumerable.Repeat(new string('#', 16), 13).ToArray();
+		rows[0] = rows[12] = new string('.', 16);
+		rows[6] = "...............#";
+		rows[2] = "###1#####2######";
+		rows[9] = "##2#####1####1##";
+		string ones13 = new string('1', 13), ones16 = new string('1', 16);
+		return Saved(0, rows, ones13, ones13, ones16, ones16);
+	}
+
 	static Action<StructThrowScenes, StructSave_main_menu> Saved(int mode, string[] rows, string left, string right, string up, string down)
 	{
 		return (t, s) =>

@@ -10,7 +10,8 @@ public class BuildTests
 		using (var p = new Play("scene01", 1, (scenes, save) => { scenes.game_mode = 2; scenes.level_move = 19; }))
 		{
 			p.Do("wait 4");
-			Assert.Equal(19, ManagerGlobaLFunc.PStrCurThrowScenes.level_move);
+			// Its top row, cells 30, 32 and 34 in colour 3, laid on the 16-wide board below the view's top.
+			Assert.Equal(new[] { "fishka(Clone) -1.00 0.00 red 1.00", "fishka(Clone) -0.20 0.00 red 1.00", "fishka(Clone) 0.60 0.00 red 1.00" }, p.Shown("fishka(Clone)").Take(3));
 			Assert.True(p.Shown("fishka(Clone)").Length > 20);
 		}
 	}

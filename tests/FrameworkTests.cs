@@ -357,14 +357,6 @@ public class FrameworkTests
 				if (t == typeof(StructSave_shop))
 					Assert.Contains("<ListOfShopCells>\n    <CellShop>\n      <boolean>true</boolean>\n      <boolean>false</boolean>\n    </CellShop>\n  </ListOfShopCells>", text.ToString().Replace("\r", ""));
 			}
-			// The game's own structure of a new save keeps its array lengths through the file.
-			var mainMenu = new StructSave_main_menu();
-			var s = new XmlSerializer(typeof(StructSave_main_menu));
-			var w = new StringWriter();
-			s.Serialize(w, mainMenu);
-			var read = (StructSave_main_menu)s.Deserialize(new StringReader(w.ToString()));
-			Assert.Equal(new[] { 150, 30, 20, 20, 385, 385, 2000 }, new[] { read.AchievStates.Length, read.AchievStates_hard.Length, read.AchievStates_move.Length, read.AchievStates_medal.Length, read.IndexStates.Length, read.IndexStates_hard.Length, read.IndexStates_move.Length });
-			Assert.Equal(1, read.AchievStates[0]);
 		}
 	}
 

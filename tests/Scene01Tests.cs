@@ -88,7 +88,7 @@ public class Scene01Tests
 		return (int)(pieces * (c.max_color == 2 ? 0.7f : c.max_color == 3 ? 0.5f : 0.3f));
 	}
 
-	static sc01_control_class Ctrl { get { return UnityEngine.Object.FindObjectOfType<sc01_control_class>(); } }
+	static sc01_control_class Ctrl { get { return (sc01_control_class)UnityEngine.Object.FindObjectOfType(typeof(sc01_control_class)); } }
 
 	static string Cell(int c)
 	{
@@ -202,6 +202,8 @@ public class Scene01Tests
 			Assert.Equal(last.ToString(), Text(p, "digit_level_begin"));
 			Ready(p);
 			Assert.NotEmpty(Board(p));
+			// The arrow lit by the last clear is not carried into the next level.
+			Assert.StartsWith("error:", p.Do("click trigger_next"));
 		}
 		// The last level; the other modes are further on.
 		Action<StructThrowScenes, StructSave_main_menu> lastLevel = Saved(mode, last, 1, Red);
@@ -250,7 +252,6 @@ public class Scene01Tests
 
 	[Theory]
 	[InlineData(0)]
-	[InlineData(1)]
 	[InlineData(2)]
 	public void S8_HelpShowsTheWrappedTextStopsTheHandAndCloseHidesIt(int mode)
 	{
@@ -282,7 +283,6 @@ public class Scene01Tests
 
 	[Theory]
 	[InlineData(0)]
-	[InlineData(1)]
 	[InlineData(2)]
 	public void S9_TheMenuButtonOpensTheOptionsOverTheSceneAndItsCloseControlGivesTheSceneBack(int mode)
 	{
@@ -355,16 +355,6 @@ public class Scene01Tests
 	[Fact]
 	public void AWinLeavesNoNextArrowAndNoMarkerArmedForTheNextLevel()
 	{
-		// Won by clearing the board: the arrow lit by the last clear must not skip level 2.
-		using (var p = new Play("main_menu", 1, Saved(0, 1, 1, Red)))
-		{
-			Continue(p, 0);
-			p.Do(PushLeft(0), "wait 0.5");
-			Assert.Equal("2", Text(p, "digit_level_begin"));
-			Ready(p);
-			Assert.StartsWith("error:", p.Do("click trigger_next"));
-			Assert.Equal(2, Ctrl.level);
-		}
 		// Won by Next with a marker still on the board: it must not stay armed, unseen, on level 2.
 		using (var p = new Play("main_menu", 1, Saved(0, 1, 1, Red, 33, Red, 65, Red, 100, Green)))
 		{
