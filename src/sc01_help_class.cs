@@ -86,9 +86,8 @@ public class sc01_help_class : MonoBehaviour {
 			if (bufWords.Length>0)
 			{
 				// k is only set by the inner for loop, so the while loop ends once the for loop
-				// runs past the last word. A single word wider than the limit never moves j
-				// forward, so a new empty row object is made on every pass and the loop never
-				// ends.
+				// runs past the last word. A single word wider than the limit is kept on a row
+				// of its own, so j always moves forward.
 				while (k<bufWords.Length)
 				{
 					firstStepinRow=string.Empty;
@@ -116,8 +115,8 @@ public class sc01_help_class : MonoBehaviour {
 					// placed, and the rows are then moved and hidden together with the panel.
 					gObj.transform.parent=this.gameObject.transform;
 					
-					// Greedy wrap: append one word, measure the rendered width, and keep it only
-					// while the width stays under maxSizeHelpTextMg. j counts accepted words, so
+					// Greedy wrap: append one word, measure the rendered width, and keep it while
+					// the width stays under maxSizeHelpTextMg or the row has no text yet. j counts accepted words, so
 					// the next row starts at the first word that did not fit.
 					for (k=j;k<bufWords.Length;k++)
 					{
@@ -133,7 +132,7 @@ public class sc01_help_class : MonoBehaviour {
 						// The width is read from the MeshRenderer bounds right after the text
 						// changes, so it is in world units and depends on the font, character size
 						// and scale of the template.
-						if (meshRend.bounds.size.x<maxSizeHelpTextMg)
+						if (meshRend.bounds.size.x<maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
 						{
 							j+=1;
 							secondStepinRow=firstStepinRow;
@@ -141,8 +140,8 @@ public class sc01_help_class : MonoBehaviour {
 						else
 						{
 							// The word that overflowed is taken back off by restoring the last
-							// text that fit. If the very first word of a row is already too wide,
-							// j does not move and the row stays empty.
+							// text that fit. A first word that is already too wide is kept above,
+							// so j always moves.
 							txtMesh.text=secondStepinRow;
 							break;
 						}
@@ -201,7 +200,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow+=" "+bufWords[k];
 						}
 						txtMesh.text=firstStepinRow;
-						if (meshRend.bounds.size.x<maxSizeHelpTextMg)
+						if (meshRend.bounds.size.x<maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
 						{
 							j+=1;
 							secondStepinRow=firstStepinRow;
@@ -262,7 +261,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow+=" "+bufWords[k];
 						}
 						txtMesh.text=firstStepinRow;
-						if (meshRend.bounds.size.x<maxSizeHelpTextMg)
+						if (meshRend.bounds.size.x<maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
 						{
 							j+=1;
 							secondStepinRow=firstStepinRow;
@@ -323,7 +322,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow+=" "+bufWords[k];
 						}
 						txtMesh.text=firstStepinRow;
-						if (meshRend.bounds.size.x<maxSizeHelpTextMg)
+						if (meshRend.bounds.size.x<maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
 						{
 							j+=1;
 							secondStepinRow=firstStepinRow;
@@ -384,7 +383,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow+=" "+bufWords[k];
 						}
 						txtMesh.text=firstStepinRow;
-						if (meshRend.bounds.size.x<maxSizeHelpTextMg)
+						if (meshRend.bounds.size.x<maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
 						{
 							j+=1;
 							secondStepinRow=firstStepinRow;
@@ -445,7 +444,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow+=" "+bufWords[k];
 						}
 						txtMesh.text=firstStepinRow;
-						if (meshRend.bounds.size.x<maxSizeHelpTextMg)
+						if (meshRend.bounds.size.x<maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
 						{
 							j+=1;
 							secondStepinRow=firstStepinRow;
