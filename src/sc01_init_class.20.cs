@@ -269,19 +269,18 @@ public partial class sc01_init_class : MonoBehaviour {
 			Pcntr.Buf_Index[i] = 0;
 			i = i + 16; 
 		}
-		// With stride 16 and a bound below 181, only cell 165 is cleared. The loop at 268 likewise
-		// clears only 37.
+		// These two loops clear the row runs 165..170 and 37..42, one cell at a time.
 		i = 165;
 		while (i <= 170) 
 		{    
 			Pcntr.Buf_Index[i] = 0;  
-			i = i + 16; 
+			i++; 
 		}
 		i = 37;
 		while (i <= 42) 
 		{    
 			Pcntr.Buf_Index[i] = 0;  
-			i = i + 16; 
+			i++; 
 		}
 
 		
