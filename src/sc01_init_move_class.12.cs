@@ -613,14 +613,14 @@ public partial class sc01_init_move_class : MonoBehaviour
 		while(i<=1185) 
 		{ 
 			Pcntr.Buf_Index[i]=1; 
-			i+=14;
+			i+=12;
 		}
 		
 		i=1163; 
 		while(i<=1187) 
 		{ 
 			Pcntr.Buf_Index[i]=1; 
-			i+=14;
+			i+=12;
 		}
 		
 		Pcntr.Buf_Index[1177]=1; 
