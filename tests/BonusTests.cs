@@ -196,6 +196,29 @@ public class BonusTests
 	}
 
 	/// <summary>
+	/// Level 141 clears its row runs 37..42 and 165..170 cell by cell; move level 20 closes the lower
+	/// half of its figure with left-slanting diagonals. Both pictures come out whole.
+	/// </summary>
+	[Fact]
+	public void LevelPicturesComeOutWhole()
+	{
+		using (var p = new Play("scene01", 1, Level(0, 141)))
+		{
+			p.Do("wait 4");
+			string[] board = Board(p);
+			Assert.Equal(".2132......1321.", board[2]);
+			Assert.Equal(".1321......3213.", board[10]);
+		}
+		using (var p = new Play("scene01", 1, Level(2, 20)))
+		{
+			p.Do("wait 4");
+			// The lower figure, rows 87..95 of the column, is a chevron: row 87 + k mirrors row 95 - k.
+			string[] rows = Enumerable.Range(87, 9).Select(r => string.Concat(C.Buf_Index.Skip(16 * r).Take(16))).ToArray();
+			Assert.Equal(rows.Take(4), rows.Reverse().Take(4));
+		}
+	}
+
+	/// <summary>
 	/// S5 seedlings and fault d1: Start now starts the seedling timer; a piece pushed onto the
 	/// seedling sends red beams that place new pieces on the free inner cells. With fewer than 10
 	/// such cells it used to add 10 to num_new_balls (matching stopped for good), and it counted
