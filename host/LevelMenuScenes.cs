@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// The three level menus (GAPS §5.3): a background whose *_bgnd_class builds the grid from an
+/// The three level menus: a background whose *_bgnd_class builds the grid from an
 /// inactive button template, the "continue?" pop-up (all inactive), the exit button and the digits
 /// overlay. The three scenes differ only in their classes and grid.
 /// </summary>

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// main_menu (GAPS §5.2): the six buttons of the first commit, each with its control class,
+/// main_menu: the six buttons of the first commit, each with its control class,
 /// buttonfont_chang_img_behav (caption, looks, forwards the mouse to mOnMouse*), button_scale_behav,
 /// a SpriteRenderer and a BoxCollider2D; the Profile, Credits and Achievement buttons (no class of
 /// their own; btn_extra_mm_control holds their links of the show/hide chain) with their Animators;

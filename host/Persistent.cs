@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// What the game keeps across scenes (GAPS §5.1), built once before the first scene and kept with
+/// What the game keeps across scenes, built once before the first scene and kept with
 /// DontDestroyOnLoad: the manager, the menu camera and the options sub-menu with its four controls
 /// (in MainMenuGlobClass.ListOptions) and its close control, the interface camera, the
 /// title-effect objects (sweep and frame), the dialog text object, and the end_of_minigame prefab

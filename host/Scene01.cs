@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// scene01, the minigame (GAPS §5.4): the controller with every public field, the piece templates,
+/// scene01, the minigame: the controller with every public field, the piece templates,
 /// the triggers, the help panel, the effect objects and the three level-init objects.
 /// Board: 13 x 16 cells, x -3..3, y 2.4..-2.4 at z 185 (side strips z 183); things in front of the
 /// pieces have a smaller z. Templates the code clones while active are parked off the view.

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// trail_demo (GAPS §5.6): a ball rolled and bounced with the arrow keys (Player), stamping
+/// trail_demo: a ball rolled and bounced with the arrow keys (Player), stamping
 /// afterimages on hard hits (StampOnCollision), a floor and walls it hits, and a moon that
 /// revolves around a planet (RevolveAround).
 /// </summary>

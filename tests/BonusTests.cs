@@ -6,18 +6,18 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// scene01 jobs S5 (bonuses), S6 (shooting), S7 (move mode) and the faults mended on their path.
+/// scene01 bonuses, shooting and move mode, and the faults mended on their path.
 /// Boards come from a level as the game builds it, or from a board in progress in the save
 /// (rows of 16: '.' empty, '1'..'7' a colour, '#' a brick), restored by the game's own code.
 /// </summary>
 public class BonusTests
 {
 	/// <summary>
-	/// S5: from the start of a level, the timer puts a bomb, lightning or colour-clear marker on a
+	/// From the start of a level, the timer puts a bomb, lightning or colour-clear marker on a
 	/// piece at 21 s; a push that clears a group with that cell fires it.
 	/// </summary>
 	[Fact]
-	public void S5_MarkersComeOnTheTimerAndFireWithTheirGroup()
+	public void MarkersComeOnTheTimerAndFireWithTheirGroup()
 	{
 		// Seeds that bring each kind at the first tick are tried first, then the others in turn.
 		foreach (var (kind, hint) in new[] { ("bomba", 3), ("molniya", 13), ("kill", 30) })
@@ -83,12 +83,12 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// S6: a mushroom of type 1 (from the start of level 1) starts shooting with 5 shots: the
+	/// A mushroom of type 1 (from the start of level 1) starts shooting with 5 shots: the
 	/// crosshair follows the mouse, the strips are locked, a click on a coloured piece destroys it
 	/// (an empty cell costs nothing), and the 5th shot ends shooting.
 	/// </summary>
 	[Fact]
-	public void S6_ShootingDestroysClickedPiecesUntilTheShotsRunOut()
+	public void ShootingDestroysClickedPiecesUntilTheShotsRunOut()
 	{
 		for (int seed = 1; seed <= 60; seed++)
 		{
@@ -131,12 +131,12 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// S7: in move mode the timer hand turns; at each full turn the gear turns and the board rises
+	/// In move mode the timer hand turns; at each full turn the gear turns and the board rises
 	/// a row, a piece pushed off the top counts as lost; a level won with no piece lost keeps its
 	/// medal in the save, one won after a loss does not.
 	/// </summary>
 	[Fact]
-	public void S7_MoveModeRisesEachTurnAndKeepsTheMedalWhenNothingIsLost()
+	public void MoveModeRisesEachTurnAndKeepsTheMedalWhenNothingIsLost()
 	{
 		string[] rows = Enumerable.Repeat(new string('.', 16), 13).ToArray();
 		rows[6] = "........1.......";
@@ -169,7 +169,7 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// Fault a1: the move levels are drawn 13 cells wide; on the 16-wide board they showed sheared.
+	/// The move levels are drawn 13 cells wide; on the 16-wide board they showed sheared.
 	/// Level 1 now shows its symmetric picture, one column in.
 	/// </summary>
 	[Fact]
@@ -219,7 +219,7 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// S5 seedlings and fault d1: Start now starts the seedling timer; a piece pushed onto the
+	/// Seedlings: Start now starts the seedling timer; a piece pushed onto the
 	/// seedling sends red beams that place new pieces on the free inner cells. With fewer than 10
 	/// such cells it used to add 10 to num_new_balls (matching stopped for good), and it counted
 	/// the mushroom's cell as free while the draw skips it (the draw never ended).
@@ -255,7 +255,7 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// S5 mushroom beams and fault a5: a flying piece passing a type-0 mushroom sends one beam per
+	/// Mushroom beams: a flying piece passing a type-0 mushroom sends one beam per
 	/// settled colour piece (at most 10), each removing a piece. The beams counted colour pieces
 	/// but chose any non-empty cell, so they broke bricks (and could hit a piece still flying).
 	/// </summary>
@@ -286,7 +286,7 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// Fault a4 (shooting): the mushroom is picked up by a flying piece, so the first shot can hit
+	/// Shooting: the mushroom is picked up by a flying piece, so the first shot can hit
 	/// that piece before it lands. It left Buf_move at 1 (the cell was never matched again and
 	/// blocked the move-mode rise) and the hidden piece still flying, to "land" when shown again.
 	/// </summary>
@@ -317,7 +317,7 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// Fault a3 (move mode): a match that frees the cell ahead of a flying piece moves that piece on
+	/// Move mode: a match that frees the cell ahead of a flying piece moves that piece on
 	/// to a new cell object; the object it left kept f_to_center = 1, so when the board rose with it
 	/// later, its landing took the push branch: set_new_places never ran and the board stopped
 	/// rising.
@@ -343,7 +343,7 @@ public class BonusTests
 	}
 
 	/// <summary>
-	/// Fault a14: lightning released the full mouse lock 1.5 s after it struck, a lock it never
+	/// Lightning released the full mouse lock 1.5 s after it struck, a lock it never
 	/// took. When it cleared the board, that was the lock of the level change: the next level
 	/// could be played while still being revealed.
 	/// </summary>

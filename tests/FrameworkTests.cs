@@ -9,7 +9,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// F1-F7: the framework parts no scene of this game calls, called the way their callers would,
+/// The framework parts no scene of this game calls, called the way their callers would,
 /// on a fresh session (so the persistent objects exist); the trail demo through its own scene.
 /// </summary>
 public class FrameworkTests
@@ -45,7 +45,7 @@ public class FrameworkTests
 	}
 
 	[Fact]
-	public void F1_HoverShowsTheXmlTitleUnderTheSweepInAFrameThatFollowsTheCursorLeavingClosesIt()
+	public void HoverShowsTheXmlTitleUnderTheSweepInAFrameThatFollowsTheCursorLeavingClosesIt()
 	{
 		using (var p = new Play("trail_demo"))
 		{
@@ -92,7 +92,7 @@ public class FrameworkTests
 	}
 
 	[Fact]
-	public void F2_EndOfMinigameShowsItsCaptionFliesTheCelebrationAndThenTellsTheScene()
+	public void EndOfMinigameShowsItsCaptionFliesTheCelebrationAndThenTellsTheScene()
 	{
 		using (var p = new Play("trail_demo"))
 		{
@@ -115,7 +115,7 @@ public class FrameworkTests
 	}
 
 	[Fact]
-	public void F3_BlastPlacesTheDetonatorsPushesFragmentThreeShakesTheCameraAndAfterwardsLeavesTheFinalState()
+	public void BlastPlacesTheDetonatorsPushesFragmentThreeShakesTheCameraAndAfterwardsLeavesTheFinalState()
 	{
 		using (var p = new Play("trail_demo"))
 		{
@@ -172,7 +172,7 @@ public class FrameworkTests
 	}
 
 	[Fact]
-	public void F4_UncorrectUseShowsTheRejectionLinesInTurnAndSendsTheCarriedObjectBack()
+	public void UncorrectUseShowsTheRejectionLinesInTurnAndSendsTheCarriedObjectBack()
 	{
 		using (var p = new Play("trail_demo"))
 		{
@@ -248,7 +248,7 @@ public class FrameworkTests
 	}
 
 	[Fact]
-	public void F5_TrailDemoBallJumpsAndRollsTheMoonCirclesAndOnlyHardHitsLeaveAnAfterimage()
+	public void TrailDemoBallJumpsAndRollsTheMoonCirclesAndOnlyHardHitsLeaveAnAfterimage()
 	{
 		using (var p = new Play("trail_demo"))
 		{
@@ -308,7 +308,7 @@ public class FrameworkTests
 	}
 
 	[Fact]
-	public void F6_ChangeRotateSpinsAtSixtyDegreesASecondAndEndAnimationRemovesItsObject()
+	public void ChangeRotateSpinsAtSixtyDegreesASecondAndEndAnimationRemovesItsObject()
 	{
 		using (var p = new Play("trail_demo"))
 		{
@@ -331,7 +331,7 @@ public class FrameworkTests
 	}
 
 	[Fact]
-	public void F7_EverySaveStructureRoundTripsThroughXmlWithItsElementNames()
+	public void EverySaveStructureRoundTripsThroughXmlWithItsElementNames()
 	{
 		using (new Play())
 		{

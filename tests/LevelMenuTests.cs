@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-/// <summary>The three level menus (JOBS L1-L4): normal, hard and move.</summary>
+/// <summary>The three level menus: normal, hard and move.</summary>
 public class LevelMenuTests
 {
 	// scene, grid size, first cell, steps right / down
@@ -32,7 +32,7 @@ public class LevelMenuTests
 	}
 
 	[Fact]
-	public void L1_GridsShowDoneOpenLockedAndMedalFromTheSaveAndOpenLevelsGlow()
+	public void GridsShowDoneOpenLockedAndMedalFromTheSaveAndOpenLevelsGlow()
 	{
 		using (var p = new Play("level_menu", 1, (t, s) =>
 		{
@@ -61,7 +61,7 @@ public class LevelMenuTests
 	}
 
 	[Fact]
-	public void L2_AnOpenLevelLoadsScene01InItsModeAndALockedOneIgnoresTheClick()
+	public void AnOpenLevelLoadsScene01InItsModeAndALockedOneIgnoresTheClick()
 	{
 		using (var p = new Play("level_menu", 1, (t, s) =>
 		{
@@ -86,7 +86,7 @@ public class LevelMenuTests
 	}
 
 	[Fact]
-	public void L3_ContinuePopupBlocksTheGridOkResumesTheSavedBoardNoDeclinesIt()
+	public void ContinuePopupBlocksTheGridOkResumesTheSavedBoardNoDeclinesIt()
 	{
 		using (var p = new Play())
 		{
@@ -120,7 +120,7 @@ public class LevelMenuTests
 	}
 
 	[Fact]
-	public void L4_ExitReturnsToTheMainMenu()
+	public void ExitReturnsToTheMainMenu()
 	{
 		using (var p = new Play())
 		{

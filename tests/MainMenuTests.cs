@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Main menu jobs M1-M6 (shared/JOBS.md), from the start.</summary>
+/// <summary>Main menu jobs, from the start.</summary>
 public class MainMenuTests
 {
 	static readonly string[] Extra = { "btn_profile_mm", "btn_options_mm", "btn_credits_mm", "btn_achievement_mm", "btn_difficult_mm", "btn_exit_mm" };
@@ -12,7 +12,6 @@ public class MainMenuTests
 		return p.Shown(name).Single().Split(' ')[3];
 	}
 
-	// M1
 	[Fact]
 	public void HardAndMoveResetTheLevelPickAndLoadTheirMenus()
 	{
@@ -26,7 +25,6 @@ public class MainMenuTests
 		}
 	}
 
-	// M2
 	[Fact]
 	public void NormalEntryLoadsTheNormalLevelMenu()
 	{
@@ -40,7 +38,7 @@ public class MainMenuTests
 		}
 	}
 
-	// M3: the controls show the save, a click toggles, applies and saves; muted sound plays no click.
+	// The options controls show the save, a click toggles, applies and saves; muted sound plays no click.
 	[Fact]
 	public void OptionsShowTheSavedSettingsAndToggleAndSaveThem()
 	{
@@ -65,7 +63,6 @@ public class MainMenuTests
 		}
 	}
 
-	// M4
 	[Fact]
 	public void DifficultyMarksTheSavedModeAndStoresTheChoice()
 	{
@@ -81,7 +78,7 @@ public class MainMenuTests
 		}
 	}
 
-	// M5: the whole chain, through the links of Profile (whose Animator More must enable first,
+	// More/Less: the whole chain, through the links of Profile (whose Animator More must enable first,
 	// btn_moreless_control.cs:66), Credits and Achievement.
 	[Fact]
 	public void MoreShowsAndLessHidesTheExtraButtonsWithAFadedCaption()
@@ -101,7 +98,6 @@ public class MainMenuTests
 		}
 	}
 
-	// M6
 	[Fact]
 	public void ExitQuitsTheGame()
 	{

@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// scene01 jobs S1-S4, S8-S10 (JOBS.md) in the three modes (0 normal, 1 hard, 2 move), from the
+/// scene01 in the three modes (0 normal, 1 hard, 2 move), from the
 /// main menu through a level menu, and the faults they rest on.
 /// </summary>
 public class Scene01Tests
@@ -120,7 +120,7 @@ public class Scene01Tests
 	[InlineData(0)]
 	[InlineData(1)]
 	[InlineData(2)]
-	public void S1_LevelSetupShowsTheLevelBoardStripsAndGoalThenUnlocks(int mode)
+	public void LevelSetupShowsTheLevelBoardStripsAndGoalThenUnlocks(int mode)
 	{
 		using (var p = new Play())
 		{
@@ -154,7 +154,7 @@ public class Scene01Tests
 	[InlineData(0)]
 	[InlineData(1)]
 	[InlineData(2)]
-	public void S2_APushFliesInClearsAGroupScrollsTheStripAndCountsDown(int mode)
+	public void APushFliesInClearsAGroupScrollsTheStripAndCountsDown(int mode)
 	{
 		// Red at (row 0, col 10) and (row 1, col 15); three greens apart.
 		using (var p = new Play("main_menu", 1, Saved(mode, 1, 10, Red, 31, Red, 100, Green, 102, Green, 104, Green)))
@@ -184,7 +184,7 @@ public class Scene01Tests
 	[InlineData(0)]
 	[InlineData(1)]
 	[InlineData(2)]
-	public void S3_AClearedBoardWinsStartsTheNextLevelAndAfterTheLastReturnsToTheMainMenu(int mode)
+	public void AClearedBoardWinsStartsTheNextLevelAndAfterTheLastReturnsToTheMainMenu(int mode)
 	{
 		int last = LastLevel[mode];
 		// The level before the last, one red next to the left strip's red.
@@ -226,7 +226,7 @@ public class Scene01Tests
 	[InlineData(0)]
 	[InlineData(1)]
 	[InlineData(2)]
-	public void S4_TheNextArrowLightsAtTheGoalAndFinishesTheLevel(int mode)
+	public void TheNextArrowLightsAtTheGoalAndFinishesTheLevel(int mode)
 	{
 		// A pair to clear and a green that stays; move mode also has a piece below the view.
 		int[] cells = mode == 2 ? new[] { 1, Red, 100, Green, 300, Green } : new[] { 1, Red, 100, Green };
@@ -253,7 +253,7 @@ public class Scene01Tests
 	[Theory]
 	[InlineData(0)]
 	[InlineData(2)]
-	public void S8_HelpShowsTheWrappedTextStopsTheHandAndCloseHidesIt(int mode)
+	public void HelpShowsTheWrappedTextStopsTheHandAndCloseHidesIt(int mode)
 	{
 		using (var p = new Play())
 		{
@@ -284,7 +284,7 @@ public class Scene01Tests
 	[Theory]
 	[InlineData(0)]
 	[InlineData(2)]
-	public void S9_TheMenuButtonOpensTheOptionsOverTheSceneAndItsCloseControlGivesTheSceneBack(int mode)
+	public void TheMenuButtonOpensTheOptionsOverTheSceneAndItsCloseControlGivesTheSceneBack(int mode)
 	{
 		using (var p = new Play())
 		{
@@ -321,7 +321,7 @@ public class Scene01Tests
 	[InlineData(0)]
 	[InlineData(1)]
 	[InlineData(2)]
-	public void S10_LeavingSavesTheBoardAndTheNextRunContinuesIt(int mode)
+	public void LeavingSavesTheBoardAndTheNextRunContinuesIt(int mode)
 	{
 		using (var p = new Play())
 		{
