@@ -3,7 +3,7 @@ using Xunit;
 
 public class BuildTests
 {
-	/// <summary>Move level 19 lives alone in sc01_init_move_class_2_2_1_0.cs, one piece of the merged partial class.</summary>
+	/// <summary>Move level 19 lives alone in sc01_init_move_class.level_19.cs, one piece of the merged partial class.</summary>
 	[Fact]
 	public void MoveLevel19FromItsOwnPieceOfTheInitClassFillsTheBoard()
 	{
